@@ -1,0 +1,42 @@
+namespace EVLERO.AddOrderService {
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="AddOrderService.AddOrderSoap")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public interface AddOrderSoap {
+        
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/procurementPlanDetailSelect", ReplyAction="*")]
+        System.IAsyncResult BeginprocurementPlanDetailSelect(string orderNo, string strUserNo, System.AsyncCallback callback, object asyncState);
+        
+        string EndprocurementPlanDetailSelect(System.IAsyncResult result);
+        
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/procurementPlaninfoSelect", ReplyAction="*")]
+        System.IAsyncResult BeginprocurementPlaninfoSelect(int orderNo, string strUserNo, System.AsyncCallback callback, object asyncState);
+        
+        string EndprocurementPlaninfoSelect(System.IAsyncResult result);
+        
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetAllcompany", ReplyAction="*")]
+        System.IAsyncResult BeginGetAllcompany(string strUserNo, System.AsyncCallback callback, object asyncState);
+        
+        string EndGetAllcompany(System.IAsyncResult result);
+        
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetCompanyNo", ReplyAction="*")]
+        System.IAsyncResult BeginGetCompanyNo(string strUserNo, string companyName, System.AsyncCallback callback, object asyncState);
+        
+        int EndGetCompanyNo(System.IAsyncResult result);
+        
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/OrderExist", ReplyAction="*")]
+        System.IAsyncResult BeginOrderExist(string strUserNo, int orderNo, System.AsyncCallback callback, object asyncState);
+        
+        bool EndOrderExist(System.IAsyncResult result);
+        
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/addOrder", ReplyAction="*")]
+        System.IAsyncResult BeginaddOrder(addOrderOrder order, string strUserNo, System.AsyncCallback callback, object asyncState);
+        
+        string[] EndaddOrder(System.IAsyncResult result);
+    }
+}
