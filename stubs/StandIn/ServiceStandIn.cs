@@ -72,7 +72,7 @@ namespace BackEnd.Stubs {
 
         public void Dispose() {
             if (host != null) {
-                host.Abort();
+                host.Close();
                 host = null;
             }
         }
