@@ -3,6 +3,8 @@
 // the request's Action in ContractDescription.GetContract(contract), reads the request's body parts and builds
 // every reply part from them: the first request value of the part's type, for a string the request's strings
 // joined, else a new instance of the type whose members are filled the same way. It keeps the last request.
+// A duplex contract (one with a CallbackContract) is served over NetTcpBinding instead; on the first request of each
+// session the stand-in calls each callback operation back once, its values built from that request the same way.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -24,11 +26,26 @@ namespace BackEnd.Stubs {
         Message Process(Message request);
     }
 
+    [ServiceContract(Name = "DuplexStandIn", Namespace = "urn:backend-stand-in", CallbackContract = typeof(IStandInCallback))]
+    public interface IDuplexStandIn {
+        [OperationContract(Action = "*", ReplyAction = "*")]
+        Message Process(Message request);
+    }
+
+    public interface IStandInCallback {
+        [OperationContract(Action = "*", ReplyAction = "*")]
+        Message Call(Message request);
+
+        [OperationContract(IsOneWay = true, Action = "*")]
+        void Send(Message message);
+    }
+
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple,
         AddressFilterMode = AddressFilterMode.Any, IncludeExceptionDetailInFaults = true)]
-    public class ServiceStandIn : IStandIn, IDisposable {
+    public class ServiceStandIn : IStandIn, IDuplexStandIn, IDisposable {
 
         readonly ContractDescription contract;
+        readonly HashSet<string> calledBack = new HashSet<string>();
         ServiceHost host;
 
         public ServiceStandIn(Type contractType) {
@@ -63,10 +80,16 @@ namespace BackEnd.Stubs {
         }
 
         void Open(int port) {
-            Binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue };
-            Address = new Uri("http://127.0.0.1:" + port + "/" + contract.Name);
             host = new ServiceHost(this);
-            host.AddServiceEndpoint(typeof(IStandIn), Binding, Address);
+            if (contract.CallbackContractType != null) {
+                Binding = new NetTcpBinding(SecurityMode.None) { MaxReceivedMessageSize = int.MaxValue };
+                Address = new Uri("net.tcp://127.0.0.1:" + port + "/" + contract.Name);
+                host.AddServiceEndpoint(typeof(IDuplexStandIn), Binding, Address);
+            } else {
+                Binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue };
+                Address = new Uri("http://127.0.0.1:" + port + "/" + contract.Name);
+                host.AddServiceEndpoint(typeof(IStandIn), Binding, Address);
+            }
             host.Open();
         }
 
@@ -79,8 +102,9 @@ namespace BackEnd.Stubs {
 
         public Message Process(Message request) {
             string action = request.Headers.Action;
-            OperationDescription operation = contract.Operations.FirstOrDefault(o => o.Messages[0].Action == action)
-                ?? contract.Operations.FirstOrDefault(o => o.Messages[0].Action == "*");
+            var operations = contract.Operations.Where(o => o.Messages[0].Direction == MessageDirection.Input).ToList();
+            OperationDescription operation = operations.FirstOrDefault(o => o.Messages[0].Action == action)
+                ?? operations.FirstOrDefault(o => o.Messages[0].Action == "*");
             if (operation == null) {
                 throw new FaultException("The stand-in for " + contract.Name + " has no operation for action " + action);
             }
@@ -88,20 +112,47 @@ namespace BackEnd.Stubs {
             object[] values = ReadParts(request, operation.Messages[0], operation, xml);
             LastAction = action;
             LastRequest = values;
+            var flat = Flatten(values);
+            if (contract.CallbackContractType != null && FirstOfSession()) {
+                CallBack(request.Version, flat);
+            }
             if (operation.IsOneWay || operation.Messages.Count < 2) {
                 return null;
             }
-            MessageDescription reply = operation.Messages[1];
-            var flat = Flatten(values);
+            return Compose(request.Version, operation, operation.Messages[1], flat, xml);
+        }
+
+        /// <summary>A message of the operation's request or reply, every part built from the values.</summary>
+        Message Compose(MessageVersion version, OperationDescription operation, MessageDescription message, List<object> flat, bool xml) {
             var parts = new List<KeyValuePair<MessagePartDescription, object>>();
-            if (reply.Body.ReturnValue != null && reply.Body.ReturnValue.Type != typeof(void)) {
-                parts.Add(Part(reply.Body.ReturnValue, flat));
+            if (message.Body.ReturnValue != null && message.Body.ReturnValue.Type != typeof(void)) {
+                parts.Add(Part(message.Body.ReturnValue, flat));
             }
-            foreach (MessagePartDescription part in reply.Body.Parts) {
+            foreach (MessagePartDescription part in message.Body.Parts) {
                 parts.Add(Part(part, flat));
             }
-            return Message.CreateMessage(request.Version, reply.Action,
-                new PartsWriter(reply.Body.WrapperName, reply.Body.WrapperNamespace, parts, operation, xml));
+            return Message.CreateMessage(version, message.Action,
+                new PartsWriter(message.Body.WrapperName, message.Body.WrapperNamespace, parts, operation, xml));
+        }
+
+        bool FirstOfSession() {
+            string session = OperationContext.Current.SessionId ?? "";
+            lock (calledBack) {
+                return calledBack.Add(session);
+            }
+        }
+
+        /// <summary>Calls each callback operation of the contract back once, with values built from the request.</summary>
+        void CallBack(MessageVersion version, List<object> flat) {
+            var callback = OperationContext.Current.GetCallbackChannel<IStandInCallback>();
+            foreach (OperationDescription operation in contract.Operations.Where(o => o.Messages[0].Direction == MessageDirection.Output)) {
+                Message message = Compose(version, operation, operation.Messages[0], flat, UsesXmlSerializer(operation));
+                if (operation.IsOneWay) {
+                    callback.Send(message);
+                } else {
+                    callback.Call(message).Close();
+                }
+            }
         }
 
         KeyValuePair<MessagePartDescription, object> Part(MessagePartDescription part, List<object> flat) {
