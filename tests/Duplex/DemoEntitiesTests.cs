@@ -1,5 +1,4 @@
 using System;
-using System.ServiceModel;
 using System.Linq;
 using SilverlightDemo.MyDataServiceReference;
 using Xunit;
@@ -8,15 +7,16 @@ namespace BackEnd.Tests.Duplex {
 
     public class DemoEntitiesTests {
 
-        [Fact(Skip = "Mono's System.Data.Services cannot serve: DataService<T>.ProcessRequestForMessage throws "
-            + "NotImplementedException (stubs/StandIn/DemoDataService.cs). Runs where .NET Framework serves it.")]
-        public void DemoEntitiesReadsBackTheSchoolItAdded() {
-            using (ServiceHost host = DemoModel.DemoDataService.Start()) {
-                var context = new DemoEntities(host.BaseAddresses[0]);
+        [Fact]
+        public void DemoEntitiesReadsBackTheSchoolsItAdded() {
+            using (var service = DemoModel.DemoDataService.Start()) {
+                var context = new DemoEntities(service.Address);
                 context.AddToSchoolInfo(SchoolInfo.CreateSchoolInfo(41, "Ada School", "555-0141"));
+                context.AddObject("SchoolInfo", SchoolInfo.CreateSchoolInfo(42, "Grace School", "555-0142"));
                 context.SaveChanges();
-                SchoolInfo read = new DemoEntities(host.BaseAddresses[0]).SchoolInfo.Where(s => s.SchoolID == 41).ToList().Single();
-                Assert.Equal("Ada School", read.SchoolName);
+                var fresh = new DemoEntities(service.Address);
+                Assert.Equal(new[] { 41, 42 }, fresh.SchoolInfo.ToList().Select(s => s.SchoolID));
+                Assert.Equal("Grace School", fresh.SchoolInfo.Where(s => s.SchoolID == 42).ToList().Single().SchoolName);
             }
         }
 
