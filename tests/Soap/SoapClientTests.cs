@@ -1,0 +1,39 @@
+using System;
+using System.ComponentModel;
+using System.ServiceModel;
+using System.Threading;
+using BackEnd.Stubs;
+using Xunit;
+
+namespace BackEnd.Tests.Soap {
+
+    public class SoapClientTests {
+
+        /// <summary>Calls an event-based XxxAsync operation and waits for its XxxCompleted.</summary>
+        static T Complete<T>(Action<EventHandler<T>> subscribe, Action call) where T : AsyncCompletedEventArgs {
+            T args = null;
+            var done = new ManualResetEvent(false);
+            subscribe((sender, e) => { args = e; done.Set(); });
+            SynchronizationContext context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            try {
+                call();
+            } finally {
+                SynchronizationContext.SetSynchronizationContext(context);
+            }
+            Assert.True(done.WaitOne(TimeSpan.FromSeconds(30)), "no " + typeof(T).Name);
+            Assert.Null(args.Error);
+            return args;
+        }
+
+        [Fact]
+        public void AddInvoiceClientGetsTheQuantity() {
+            using (var standIn = ServiceStandIn.Start(typeof(EVLERO.AddInvoiceService.AddInvoiceSoap))) {
+                var client = new EVLERO.AddInvoiceService.AddInvoiceSoapClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var e = Complete<EVLERO.AddInvoiceService.GetQuantityCompletedEventArgs>(h => client.GetQuantityCompleted += h,
+                    () => client.GetQuantityAsync("u7", "s9"));
+                Assert.Equal("u7 s9", e.Result);
+            }
+        }
+    }
+}
