@@ -35,7 +35,7 @@ namespace EVLERO.AddOrderService {
         
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/addOrder", ReplyAction="*")]
-        System.IAsyncResult BeginaddOrder(addOrderOrder order, string strUserNo, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginaddOrder(EVLERO.AddOrder.addOrderOrder order, string strUserNo, System.AsyncCallback callback, object asyncState);
         
         string[] EndaddOrder(System.IAsyncResult result);
     }

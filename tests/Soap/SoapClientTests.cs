@@ -35,5 +35,25 @@ namespace BackEnd.Tests.Soap {
                 Assert.Equal("u7 s9", e.Result);
             }
         }
+
+        [Fact]
+        public void AddOrderClientSelectsThePlanDetail() {
+            using (var standIn = ServiceStandIn.Start(typeof(EVLERO.AddOrder.AddOrderSoap))) {
+                var client = new EVLERO.AddOrder.AddOrderSoapClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var e = Complete<EVLERO.AddOrder.procurementPlanDetailSelectCompletedEventArgs>(h => client.procurementPlanDetailSelectCompleted += h,
+                    () => client.procurementPlanDetailSelectAsync("O-7", "u7"));
+                Assert.Equal("O-7 u7", e.Result);
+            }
+        }
+
+        [Fact]
+        public void AddOrderServiceContractSelectsThePlanInfo() {
+            using (var standIn = ServiceStandIn.Start(typeof(EVLERO.AddOrderService.AddOrderSoap)))
+            using (var factory = new ChannelFactory<EVLERO.AddOrderService.AddOrderSoap>(standIn.Binding, new EndpointAddress(standIn.Address))) {
+                EVLERO.AddOrderService.AddOrderSoap channel = factory.CreateChannel();
+                Assert.Equal("u7", channel.EndprocurementPlaninfoSelect(channel.BeginprocurementPlaninfoSelect(7, "u7", null, null)));
+                Assert.Equal(new object[] { 7, "u7" }, standIn.LastRequest);
+            }
+        }
     }
 }
