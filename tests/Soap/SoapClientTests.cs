@@ -55,5 +55,15 @@ namespace BackEnd.Tests.Soap {
                 Assert.Equal(new object[] { 7, "u7" }, standIn.LastRequest);
             }
         }
+
+        [Fact]
+        public void InitialFaceClientGetsTheCompanyRemind() {
+            using (var standIn = ServiceStandIn.Start(typeof(EVLERO.InitialFaceService.InitialFaceSoap))) {
+                var client = new EVLERO.InitialFaceService.InitialFaceSoapClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var e = Complete<EVLERO.InitialFaceService.GetCompanyRemindCompletedEventArgs>(h => client.GetCompanyRemindCompleted += h,
+                    () => client.GetCompanyRemindAsync("C1", "u7"));
+                Assert.Equal("C1 u7", e.Result);
+            }
+        }
     }
 }
