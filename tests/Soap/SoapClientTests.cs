@@ -65,5 +65,15 @@ namespace BackEnd.Tests.Soap {
                 Assert.Equal("C1 u7", e.Result);
             }
         }
+
+        [Fact]
+        public void InventoryManagerClientSelectsTheMedicineById() {
+            using (var standIn = ServiceStandIn.Start(typeof(EVLERO.InventoryManagerService.InventoryManagerSoap))) {
+                var client = new EVLERO.InventoryManagerService.InventoryManagerSoapClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var e = Complete<EVLERO.InventoryManagerService.medicineInfoSelectByMedicineIdCompletedEventArgs>(h => client.medicineInfoSelectByMedicineIdCompleted += h,
+                    () => client.medicineInfoSelectByMedicineIdAsync("M1", "u7"));
+                Assert.Equal("M1 u7", e.Result);
+            }
+        }
     }
 }
