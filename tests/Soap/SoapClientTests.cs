@@ -75,5 +75,16 @@ namespace BackEnd.Tests.Soap {
                 Assert.Equal("M1 u7", e.Result);
             }
         }
+
+        [Fact]
+        public void PregnantClientSearchesByName() {
+            using (var standIn = ServiceStandIn.Start(typeof(SYDARO.PregnantService.PregnantSoap))) {
+                var client = new SYDARO.PregnantService.PregnantSoapClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var e = Complete<SYDARO.PregnantService.GetSearchPregnantCompletedEventArgs>(h => client.GetSearchPregnantCompleted += h,
+                    () => client.GetSearchPregnantAsync("Ada"));
+                Assert.Equal("Ada", ((SYDARO.PregnantService.GetSearchPregnantRequestBody)standIn.LastRequest[0]).sPregnantName);
+                Assert.Null(e.Result); // no request value is a list of ModelPregnant, so the reply carries none
+            }
+        }
     }
 }
