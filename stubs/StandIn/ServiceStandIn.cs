@@ -145,7 +145,11 @@ namespace BackEnd.Stubs {
         }
 
         static XmlSerializer XmlSerializerFor(MessagePartDescription part) {
-            return new XmlSerializer(part.Type, new XmlRootAttribute(part.Name) { Namespace = part.Namespace });
+            // A message contract member marked [XmlElement(Form = Unqualified)] stands in no namespace on the wire.
+            var element = part.MemberInfo == null ? null
+                : (XmlElementAttribute)Attribute.GetCustomAttribute(part.MemberInfo, typeof(XmlElementAttribute));
+            string ns = element != null && element.Form == System.Xml.Schema.XmlSchemaForm.Unqualified ? "" : part.Namespace;
+            return new XmlSerializer(part.Type, new XmlRootAttribute(part.Name) { Namespace = ns });
         }
 
         static DataContractSerializer DataContractSerializerFor(MessagePartDescription part, OperationDescription operation) {
