@@ -86,5 +86,18 @@ namespace BackEnd.Tests.Soap {
                 Assert.Null(e.Result); // no request value is a list of ModelPregnant, so the reply carries none
             }
         }
+
+        [Fact]
+        public void ReadDataClientParsesTheFilePage() {
+            using (var standIn = ServiceStandIn.Start(typeof(SYDARO.ReadDataService.ReadDatSoap))) {
+                var client = new SYDARO.ReadDataService.ReadDatSoapClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var e = Complete<SYDARO.ReadDataService.ParseDataFileToListCompletedEventArgs>(h => client.ParseDataFileToListCompleted += h,
+                    () => client.ParseDataFileToListAsync("mill.dat", 2));
+                var body = (SYDARO.ReadDataService.ParseDataFileToListRequestBody)standIn.LastRequest[0];
+                Assert.Equal("mill.dat", body.path);
+                Assert.Equal(2, body.page);
+                Assert.Empty(e.Result); // no request value is a DataPacket, so the reply carries none
+            }
+        }
     }
 }
