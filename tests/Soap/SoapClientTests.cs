@@ -99,5 +99,16 @@ namespace BackEnd.Tests.Soap {
                 Assert.Empty(e.Result); // no request value is a DataPacket, so the reply carries none
             }
         }
+
+        [Fact]
+        public void UserClientSelectsTheUserByNo() {
+            using (var standIn = ServiceStandIn.Start(typeof(EVLERO.User.UserSoap))) {
+                var client = new EVLERO.User.UserSoapClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var e = Complete<EVLERO.User.SelectUserInfoByNoCompletedEventArgs>(h => client.SelectUserInfoByNoCompleted += h,
+                    () => client.SelectUserInfoByNoAsync(12, "u7"));
+                Assert.Equal("u7", e.Result);
+                Assert.Equal(12, ((EVLERO.User.SelectUserInfoByNoRequestBody)standIn.LastRequest[0]).userNo);
+            }
+        }
     }
 }
