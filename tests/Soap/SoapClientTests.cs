@@ -110,5 +110,16 @@ namespace BackEnd.Tests.Soap {
                 Assert.Equal(12, ((EVLERO.User.SelectUserInfoByNoRequestBody)standIn.LastRequest[0]).userNo);
             }
         }
+
+        [Fact]
+        public void InvoiceManageClientDeletesTheInvoiceInfo() {
+            using (var standIn = ServiceStandIn.Start(typeof(ObvoVio.wsInvoiceManage.InvoiceManageSoap))) {
+                var client = new ObvoVio.wsInvoiceManage.InvoiceManageSoapClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var e = Complete<ObvoVio.wsInvoiceManage.InvoiceInfoDeleteCompletedEventArgs>(h => client.InvoiceInfoDeleteCompleted += h,
+                    () => client.InvoiceInfoDeleteAsync("u7", 3, 4, 5));
+                Assert.Equal("u7", e.Result);
+                Assert.Equal(5, ((ObvoVio.wsInvoiceManage.InvoiceInfoDeleteRequestBody)standIn.LastRequest[0]).intSaleNo);
+            }
+        }
     }
 }
