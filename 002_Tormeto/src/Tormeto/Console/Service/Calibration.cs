@@ -4,14 +4,11 @@ using System.ComponentModel;
 using Tormeto.Presentation;
 
 using Tormeto.Console.Globalization;
-using Tormeto.Console.Graphing;
 using Tormeto.Console.Base;
 using Tormeto.Console.Arbitrator;
 using Tormeto.Console.Service.Properties;
 using System.Drawing;
-using Tormeto.Console.Trace;
 using Tormeto.Console.ParameterUI;
-using Tormeto.Console.Base.Properties;
 using Tormeto.Common.Controls;
 
 namespace Tormeto.Console.Service

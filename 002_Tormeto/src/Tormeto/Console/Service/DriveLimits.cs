@@ -3,10 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using Tormeto.BL.DataSet;
-using Tormeto.UI.Windows.Forms;
-using Tormeto.BL.Workspaces;
-using Tormeto.BL;
 
 using Tormeto.Presentation;
 using Tormeto.Console.Base;

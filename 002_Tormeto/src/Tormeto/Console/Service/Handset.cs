@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using Tormeto.Presentation;
-using Tormeto.UI.Controls;
 using Tormeto.Console.Base;
 using CUI_Parameter;
 using IConsoleModel;
