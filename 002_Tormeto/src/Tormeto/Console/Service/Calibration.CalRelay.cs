@@ -6,19 +6,22 @@ namespace Tormeto.Console.Service
 	{
 		/// <summary>
 		/// Sets the sensor's calibration relay as the radio buttons show it and writes the change to
-		/// the test log. Both buttons raise CheckedChanged on one change; only the event after which
-		/// exactly one of them is checked acts.
+		/// the test log. One change raises CheckedChanged on both buttons; only a state the sensor
+		/// does not have yet is set and logged.
 		/// </summary>
 		private void SetCalRelayState()
 		{
-			if( Sensor == null || relayClosedRadioButton.Checked == relayOpenRadioButton.Checked )
+			if( Sensor == null )
 			{
 				return;
 			}
 
 			Boolean relayClosed = relayClosedRadioButton.Checked;
-			Sensor.Calibration.CalRelayOn = relayClosed;
-			UpdateTestLog( relayClosed );
+			if( Sensor.Calibration.CalRelayOn != relayClosed )
+			{
+				Sensor.Calibration.CalRelayOn = relayClosed;
+				UpdateTestLog( relayClosed );
+			}
 		}
 	}
 }
