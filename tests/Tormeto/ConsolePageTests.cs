@@ -168,6 +168,7 @@ namespace BackEnd.Tests.Tormeto {
             using (var canvas = new Bitmap(120, 40))
             using (var g = Graphics.FromImage(canvas)) {
                 g.Clear(Color.White);
+                Assert.Equal(DrawMode.OwnerDrawVariable, combo.DrawMode);
                 combo.Items.Add(Item(Red(10, 10), "Frame"));
                 combo.Draw(new DrawItemEventArgs(g, combo.Font, new Rectangle(0, 0, 120, 40), 0, DrawItemState.None, Color.Black, Color.White));
                 Assert.Equal(Color.Red.ToArgb(), canvas.GetPixel(20, 20).ToArgb());

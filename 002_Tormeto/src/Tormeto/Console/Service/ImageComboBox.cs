@@ -78,7 +78,8 @@ namespace Tormeto.Console.Service
 		/// </summary>
 		public ImageComboBox()
 		{
-			// No initializations to do at this time.
+			// The images are drawn by OnMeasureItem and OnDrawItem, which need owner drawn mode.
+			this.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
 		} // End ImageComboBox.
 
 		
@@ -88,8 +89,7 @@ namespace Tormeto.Console.Service
 		/// <param name="e">MeasureItemEventArgs</param>
 		protected override void OnMeasureItem(MeasureItemEventArgs e)
 		{
-			// WinForms calls this only when DrawMode is OwnerDrawVariable, and the constructor
-			// leaves DrawMode unchanged. The item height is the image height, with 10 pixels for
+			// The item height is the image height, with 10 pixels for
 			// items that are not ImageItem or for an invalid index.
 			try
 			{
