@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.ServiceModel;
 using System.Threading;
 using BackEnd.Stubs;
@@ -8,6 +9,17 @@ namespace BackEnd.Tests.Silverlight {
 
     public class SilverlightClientTests {
 
+        /// <summary>Subscribes to the client's XxxCompleted event, calls XxxAsync and waits for the event.</summary>
+        static TArgs Completed<TArgs>(Action<EventHandler<TArgs>> subscribe, Action callAsync) where TArgs : AsyncCompletedEventArgs {
+            TArgs args = null;
+            var done = new ManualResetEvent(false);
+            subscribe((sender, e) => { args = e; done.Set(); });
+            callAsync();
+            Assert.True(done.WaitOne(TimeSpan.FromSeconds(30)), "the Completed event did not come");
+            Assert.Null(args.Error);
+            return args;
+        }
+
         [Fact]
         public void ServiceTestDownloadsTheString() {
             using (var standIn = ServiceStandIn.Start(typeof(SilverLightAppTest.WCFService.ServiceTest)))
@@ -16,6 +28,17 @@ namespace BackEnd.Tests.Silverlight {
                 var result = channel.BeginDownloadString(new Uri("http://example.org/a"), "page", null, null);
                 Assert.Equal("page", channel.EndDownloadString(result));
                 Assert.Equal(new Uri("http://example.org/a"), standIn.LastRequest[0]);
+            }
+        }
+    
+        [Fact]
+        public void MyServiceClientSearchesData() {
+            using (var standIn = ServiceStandIn.Start(typeof(SilverlightDemo.MyServiceReference.MyService))) {
+                var client = new SilverlightDemo.MyServiceReference.MyServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var e = Completed<SilverlightDemo.MyServiceReference.searchdataCompletedEventArgs>(h => client.searchdataCompleted += h,
+                    () => client.searchdataAsync(1, 10, "name", "Ada"));
+                Assert.Empty(e.Result);
+                Assert.Equal(new object[] { 1, 10, "name", "Ada" }, standIn.LastRequest);
             }
         }
     }
