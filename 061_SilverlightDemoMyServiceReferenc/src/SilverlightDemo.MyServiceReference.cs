@@ -20,7 +20,7 @@ namespace SilverlightDemo.MyServiceReference {
         
         public System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> Result {
             get {
-                base.RaiseExceptionIfNecessary();
+                this.RaiseExceptionIfNecessary();
                 return ((System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo>)(this.results[0]));
             }
         }
@@ -39,7 +39,7 @@ namespace SilverlightDemo.MyServiceReference {
         
         public System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> Result {
             get {
-                base.RaiseExceptionIfNecessary();
+                this.RaiseExceptionIfNecessary();
                 return ((System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo>)(this.results[0]));
             }
         }
@@ -58,7 +58,7 @@ namespace SilverlightDemo.MyServiceReference {
         
         public System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> Result {
             get {
-                base.RaiseExceptionIfNecessary();
+                this.RaiseExceptionIfNecessary();
                 return ((System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo>)(this.results[0]));
             }
         }
@@ -77,7 +77,7 @@ namespace SilverlightDemo.MyServiceReference {
         
         public System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> Result {
             get {
-                base.RaiseExceptionIfNecessary();
+                this.RaiseExceptionIfNecessary();
                 return ((System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo>)(this.results[0]));
             }
         }
@@ -96,7 +96,7 @@ namespace SilverlightDemo.MyServiceReference {
         
         public System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo> Result {
             get {
-                base.RaiseExceptionIfNecessary();
+                this.RaiseExceptionIfNecessary();
                 return ((System.Collections.ObjectModel.ObservableCollection<SilverlightDemo.MyServiceReference.UserInfo>)(this.results[0]));
             }
         }

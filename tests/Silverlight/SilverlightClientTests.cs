@@ -41,5 +41,15 @@ namespace BackEnd.Tests.Silverlight {
                 Assert.Equal(new object[] { 1, 10, "name", "Ada" }, standIn.LastRequest);
             }
         }
+    
+        [Fact]
+        public void EvraNexServiceClientGetsTheLoginSafeCode() {
+            using (var standIn = ServiceStandIn.Start(typeof(EvraNex.ClientManager.EvraNexService.IEvraNexService))) {
+                var client = new EvraNex.ClientManager.EvraNexService.EvraNexServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var e = Completed<EvraNex.ClientManager.EvraNexService.GetLoginSafeCodeCompletedEventArgs>(h => client.GetLoginSafeCodeCompleted += h,
+                    () => client.GetLoginSafeCodeAsync("ada", "sign"));
+                Assert.Equal("ada sign", e.Result.ResultDescription);
+            }
+        }
     }
 }
