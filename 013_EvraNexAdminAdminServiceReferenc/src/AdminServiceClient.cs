@@ -1,4 +1,5 @@
 namespace EvraNex.Admin.AdminServiceReference {
+    using EvraNex.ClientManager.EvraNexService;
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

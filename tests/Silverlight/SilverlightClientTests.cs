@@ -51,5 +51,15 @@ namespace BackEnd.Tests.Silverlight {
                 Assert.Equal("ada sign", e.Result.ResultDescription);
             }
         }
+    
+        [Fact]
+        public void AdminServiceClientResetsThePassword() {
+            using (var standIn = ServiceStandIn.Start(typeof(EvraNex.Admin.AdminServiceReference.IAdminService))) {
+                var client = new EvraNex.Admin.AdminServiceReference.AdminServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var e = Completed<EvraNex.ClientManager.EvraNexService.ResetPasswordCompletedEventArgs>(h => client.ResetPasswordCompleted += h,
+                    () => client.ResetPasswordAsync("ada", "ada@example.org"));
+                Assert.Equal("ada ada@example.org", e.Result.ResultDescription);
+            }
+        }
     }
 }
