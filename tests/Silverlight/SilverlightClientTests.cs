@@ -61,5 +61,16 @@ namespace BackEnd.Tests.Silverlight {
                 Assert.Equal("ada ada@example.org", e.Result.ResultDescription);
             }
         }
+    
+        [Fact]
+        public void ManagerBllClientValidatesTheLogin() {
+            using (var standIn = ServiceStandIn.Start(typeof(Ordering.ManagerBll.svc.IManagerBll))) {
+                var client = new Ordering.ManagerBll.svc.ManagerBllClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var e = Completed<Ordering.ManagerBll.svc.LoginValidateCompletedEventArgs>(h => client.LoginValidateCompleted += h,
+                    () => client.LoginValidateAsync("ada", "secret"));
+                Assert.False(e.Result);
+                Assert.Equal(new object[] { "ada", "secret" }, standIn.LastRequest);
+            }
+        }
     }
 }
