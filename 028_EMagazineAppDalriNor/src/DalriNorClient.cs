@@ -212,13 +212,13 @@ namespace EMagazineApp.DalriNor {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IDalriNor.BeginAuthenticateVelnemex(string User, string pwd, string Ccode, string version, string subdivision, System.AsyncCallback callback, object asyncState) {
-            return base.Channel.BeginAuthenticateVelnemex(User, pwd, Ccode, version, subdivision, callback, asyncState);
+        System.IAsyncResult IDalriNor.BeginAuthenticateStockstar(string User, string pwd, string Ccode, string version, string subdivision, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginAuthenticateStockstar(User, pwd, Ccode, version, subdivision, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string IDalriNor.EndAuthenticateVelnemex(System.IAsyncResult result) {
-            return base.Channel.EndAuthenticateVelnemex(result);
+        string IDalriNor.EndAuthenticateStockstar(System.IAsyncResult result) {
+            return base.Channel.EndAuthenticateStockstar(result);
         }
         
         private System.IAsyncResult OnBeginAuthenticateVelnemex(object[] inValues, System.AsyncCallback callback, object asyncState) {
@@ -227,11 +227,11 @@ namespace EMagazineApp.DalriNor {
             string Ccode = ((string)(inValues[2]));
             string version = ((string)(inValues[3]));
             string subdivision = ((string)(inValues[4]));
-            return ((IDalriNor)(this)).BeginAuthenticateVelnemex(User, pwd, Ccode, version, subdivision, callback, asyncState);
+            return ((IDalriNor)(this)).BeginAuthenticateStockstar(User, pwd, Ccode, version, subdivision, callback, asyncState);
         }
         
         private object[] OnEndAuthenticateVelnemex(System.IAsyncResult result) {
-            string retVal = ((IDalriNor)(this)).EndAuthenticateVelnemex(result);
+            string retVal = ((IDalriNor)(this)).EndAuthenticateStockstar(result);
             return new object[] {
                     retVal};
         }
@@ -752,20 +752,20 @@ namespace EMagazineApp.DalriNor {
                 return _result;
             }
             
-            public System.IAsyncResult BeginAuthenticateVelnemex(string User, string pwd, string Ccode, string version, string subdivision, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginAuthenticateStockstar(string User, string pwd, string Ccode, string version, string subdivision, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[5];
                 _args[0] = User;
                 _args[1] = pwd;
                 _args[2] = Ccode;
                 _args[3] = version;
                 _args[4] = subdivision;
-                System.IAsyncResult _result = base.BeginInvoke("AuthenticateVelnemex", _args, callback, asyncState);
+                System.IAsyncResult _result = base.BeginInvoke("AuthenticateStockstar", _args, callback, asyncState);
                 return _result;
             }
             
-            public string EndAuthenticateVelnemex(System.IAsyncResult result) {
+            public string EndAuthenticateStockstar(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                string _result = ((string)(base.EndInvoke("AuthenticateVelnemex", _args, result)));
+                string _result = ((string)(base.EndInvoke("AuthenticateStockstar", _args, result)));
                 return _result;
             }
             

@@ -72,5 +72,16 @@ namespace BackEnd.Tests.Silverlight {
                 Assert.Equal(new object[] { "ada", "secret" }, standIn.LastRequest);
             }
         }
+    
+        [Fact]
+        public void DalriNorClientAuthenticatesThroughTheContractsOperation() {
+            using (var standIn = ServiceStandIn.Start(typeof(EMagazineApp.DalriNor.IDalriNor))) {
+                var client = new EMagazineApp.DalriNor.DalriNorClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var e = Completed<EMagazineApp.DalriNor.AuthenticateVelnemexCompletedEventArgs>(h => client.AuthenticateVelnemexCompleted += h,
+                    () => client.AuthenticateVelnemexAsync("ada", "pw", "c1", "2.0", "north"));
+                Assert.Equal("ada pw c1 2.0 north", e.Result);
+                Assert.Equal("http://tempuri.org/IDalriNor/AuthenticateStockstar", standIn.LastAction);
+            }
+        }
     }
 }
