@@ -83,5 +83,16 @@ namespace BackEnd.Tests.Silverlight {
                 Assert.Equal("http://tempuri.org/IDalriNor/AuthenticateStockstar", standIn.LastAction);
             }
         }
+    
+        [Fact]
+        public void CubeServicesSoapClientGetsTheDimensions() {
+            using (var standIn = ServiceStandIn.Start(typeof(SLCube.CubeServiceReference.CubeServicesSoap))) {
+                var client = new SLCube.CubeServiceReference.CubeServicesSoapClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var e = Completed<SLCube.CubeServiceReference.GetDimsCompletedEventArgs>(h => client.GetDimsCompleted += h,
+                    () => client.GetDimsAsync("sales"));
+                Assert.Null(e.Result); // no request value is a list of DimensionInfo, so the reply carries none
+                Assert.Equal("sales", ((SLCube.CubeServiceReference.GetDimsRequestBody)standIn.LastRequest[0]).cubename);
+            }
+        }
     }
 }
