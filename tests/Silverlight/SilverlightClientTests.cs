@@ -94,5 +94,16 @@ namespace BackEnd.Tests.Silverlight {
                 Assert.Equal("sales", ((SLCube.CubeServiceReference.GetDimsRequestBody)standIn.LastRequest[0]).cubename);
             }
         }
+    
+        [Fact]
+        public void WidgetServiceSoapClientExpandsTheWidget() {
+            using (var standIn = ServiceStandIn.Start(typeof(Dropthings.DiggSilverlight.DropthingsWebService.WidgetServiceSoap))) {
+                var client = new Dropthings.DiggSilverlight.DropthingsWebService.WidgetServiceSoapClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var e = Completed<Dropthings.DiggSilverlight.DropthingsWebService.ExpandWidgetInstanceCompletedEventArgs>(h => client.ExpandWidgetInstanceCompleted += h,
+                    () => client.ExpandWidgetInstanceAsync(7, "http://example.org/page"));
+                Assert.Equal("http://example.org/page", e.Result);
+                Assert.Equal(7, ((Dropthings.DiggSilverlight.DropthingsWebService.ExpandWidgetInstanceRequestBody)standIn.LastRequest[0]).widgetId);
+            }
+        }
     }
 }
