@@ -3,15 +3,14 @@ namespace SYRARIA.Manager.AdminService2Reference {
     using System;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="OrderDetailRet", Namespace="http://schemas.datacontract.org/2004/07/SYRARIA.Service.Object")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class OrderDetailRet : SYRARIA.Manager.AdminService2Reference.CommonRet {
+    public partial class OrderDetailRet {
         
         private int OrderCountField;
         
         private System.Collections.ObjectModel.ObservableCollection<SYRARIA.Manager.AdminService2Reference.OrderInfoDetail> OrdersField;
         
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int OrderCount {
             get {
@@ -25,6 +24,7 @@ namespace SYRARIA.Manager.AdminService2Reference {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Collections.ObjectModel.ObservableCollection<SYRARIA.Manager.AdminService2Reference.OrderInfoDetail> Orders {
             get {
@@ -39,15 +39,14 @@ namespace SYRARIA.Manager.AdminService2Reference {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ProductTypeRet", Namespace="http://schemas.datacontract.org/2004/07/SYRARIA.Service.Object")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class ProductTypeRet : SYRARIA.Manager.AdminService2Reference.CommonRet {
+    public partial class ProductTypeRet {
         
         private int ProductTypeCountField;
         
         private System.Collections.ObjectModel.ObservableCollection<SYRARIA.Manager.AdminService2Reference.ProductTypeInfo> ProductTypesField;
         
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int ProductTypeCount {
             get {
@@ -61,6 +60,7 @@ namespace SYRARIA.Manager.AdminService2Reference {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Collections.ObjectModel.ObservableCollection<SYRARIA.Manager.AdminService2Reference.ProductTypeInfo> ProductTypes {
             get {

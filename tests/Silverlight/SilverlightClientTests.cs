@@ -30,7 +30,7 @@ namespace BackEnd.Tests.Silverlight {
                 Assert.Equal(new Uri("http://example.org/a"), standIn.LastRequest[0]);
             }
         }
-    
+
         [Fact]
         public void MyServiceClientSearchesData() {
             using (var standIn = ServiceStandIn.Start(typeof(SilverlightDemo.MyServiceReference.MyService))) {
@@ -41,7 +41,7 @@ namespace BackEnd.Tests.Silverlight {
                 Assert.Equal(new object[] { 1, 10, "name", "Ada" }, standIn.LastRequest);
             }
         }
-    
+
         [Fact]
         public void EvraNexServiceClientGetsTheLoginSafeCode() {
             using (var standIn = ServiceStandIn.Start(typeof(EvraNex.ClientManager.EvraNexService.IEvraNexService))) {
@@ -51,7 +51,7 @@ namespace BackEnd.Tests.Silverlight {
                 Assert.Equal("ada sign", e.Result.ResultDescription);
             }
         }
-    
+
         [Fact]
         public void AdminServiceClientResetsThePassword() {
             using (var standIn = ServiceStandIn.Start(typeof(EvraNex.Admin.AdminServiceReference.IAdminService))) {
@@ -61,7 +61,7 @@ namespace BackEnd.Tests.Silverlight {
                 Assert.Equal("ada ada@example.org", e.Result.ResultDescription);
             }
         }
-    
+
         [Fact]
         public void ManagerBllClientValidatesTheLogin() {
             using (var standIn = ServiceStandIn.Start(typeof(Ordering.ManagerBll.svc.IManagerBll))) {
@@ -72,7 +72,7 @@ namespace BackEnd.Tests.Silverlight {
                 Assert.Equal(new object[] { "ada", "secret" }, standIn.LastRequest);
             }
         }
-    
+
         [Fact]
         public void DalriNorClientAuthenticatesThroughTheContractsOperation() {
             using (var standIn = ServiceStandIn.Start(typeof(EMagazineApp.DalriNor.IDalriNor))) {
@@ -83,7 +83,7 @@ namespace BackEnd.Tests.Silverlight {
                 Assert.Equal("http://tempuri.org/IDalriNor/AuthenticateStockstar", standIn.LastAction);
             }
         }
-    
+
         [Fact]
         public void CubeServicesSoapClientGetsTheDimensions() {
             using (var standIn = ServiceStandIn.Start(typeof(SLCube.CubeServiceReference.CubeServicesSoap))) {
@@ -94,7 +94,7 @@ namespace BackEnd.Tests.Silverlight {
                 Assert.Equal("sales", ((SLCube.CubeServiceReference.GetDimsRequestBody)standIn.LastRequest[0]).cubename);
             }
         }
-    
+
         [Fact]
         public void WidgetServiceSoapClientExpandsTheWidget() {
             using (var standIn = ServiceStandIn.Start(typeof(Dropthings.DiggSilverlight.DropthingsWebService.WidgetServiceSoap))) {
@@ -103,6 +103,17 @@ namespace BackEnd.Tests.Silverlight {
                     () => client.ExpandWidgetInstanceAsync(7, "http://example.org/page"));
                 Assert.Equal("http://example.org/page", e.Result);
                 Assert.Equal(7, ((Dropthings.DiggSilverlight.DropthingsWebService.ExpandWidgetInstanceRequestBody)standIn.LastRequest[0]).widgetId);
+            }
+        }
+
+        [Fact]
+        public void AdminService2ClientLogsTheUserOut() {
+            using (var standIn = ServiceStandIn.Start(typeof(SYRARIA.Manager.AdminService2Reference.IAdminService2))) {
+                var client = new SYRARIA.Manager.AdminService2Reference.AdminService2Client(standIn.Binding, new EndpointAddress(standIn.Address));
+                var e = Completed<SYRARIA.Manager.AdminService2Reference.UserLogoutCompletedEventArgs>(h => client.UserLogoutCompleted += h,
+                    () => client.UserLogoutAsync(7, "r1"));
+                Assert.Equal("r1", e.Result.RandomCk);
+                Assert.Equal(new object[] { 7, "r1" }, standIn.LastRequest);
             }
         }
     }
