@@ -7,8 +7,6 @@ namespace SLWarning.DataAccessWCF {
     ///Generato da una classe del contratto del servizio per client tramite il client proxy di generazione.
     ///[NOTA: la struttura del codice generato è soggetta a modifiche.][NOTA: la struttura del codice generato è soggetta a modifiche.][NOTA: la struttura del codice generato è soggetta a modifiche.]
     /// </summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class DataServiceClient : global::System.ServiceModel.ClientBase<DataService>, DataService {
         /// <summary>
         /// Verificarsi quando l'operazione GetSearchContentByWhere viene completata.

@@ -454,9 +454,9 @@ namespace SLWarning.DataAccessWCF {
             return null;
         }
         private void OnInsertFPThresholdsCompleted(object state) {
-            if ((this.InsertFPThresholdsCompleted != null)) {
+            if ((this.ap != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.InsertFPThresholdsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ap(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         public void InsertFPThresholdsAsync(System.Collections.ObjectModel.ObservableCollection<Y_FieldPointThreshold> FpEntites) {

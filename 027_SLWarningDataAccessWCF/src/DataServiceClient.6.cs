@@ -1,8 +1,6 @@
 namespace SLWarning.DataAccessWCF {
     using System;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class DataServiceClient : System.ServiceModel.ClientBase<DataService>, DataService {
         
         private object[] OnEndUpdateFPThresholds(System.IAsyncResult result) {
@@ -11,9 +9,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnUpdateFPThresholdsCompleted(object state) {
-            if ((this.UpdateFPThresholdsCompleted != null)) {
+            if ((this.aq != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateFPThresholdsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.aq(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -55,9 +53,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnDeleteFPThresholdsCompleted(object state) {
-            if ((this.DeleteFPThresholdsCompleted != null)) {
+            if ((this.ar != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteFPThresholdsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ar(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -98,9 +96,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnTestCompleted(object state) {
-            if ((this.TestCompleted != null)) {
+            if ((this.at != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.at(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -141,9 +139,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnEpiDisAddCompleted(object state) {
-            if ((this.EpiDisAddCompleted != null)) {
+            if ((this.au != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.EpiDisAddCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.au(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -185,9 +183,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnEpiDisAddsCompleted(object state) {
-            if ((this.EpiDisAddsCompleted != null)) {
+            if ((this.av != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.EpiDisAddsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.av(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -229,9 +227,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnDeleleSearchContentsCompleted(object state) {
-            if ((this.DeleleSearchContentsCompleted != null)) {
+            if ((this.aw != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleleSearchContentsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.aw(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -273,9 +271,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnGetWarnLevelCompleted(object state) {
-            if ((this.GetWarnLevelCompleted != null)) {
+            if ((this.ax != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetWarnLevelCompleted(this, new GetWarnLevelCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ax(this, new GetWarnLevelCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -317,9 +315,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnGetWarnResponseCompleted(object state) {
-            if ((this.GetWarnResponseCompleted != null)) {
+            if ((this.ay != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetWarnResponseCompleted(this, new GetWarnResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ay(this, new GetWarnResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -364,9 +362,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnGetWarnIfExistCompleted(object state) {
-            if ((this.GetWarnIfExistCompleted != null)) {
+            if ((this.az != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetWarnIfExistCompleted(this, new GetWarnIfExistCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.az(this, new GetWarnIfExistCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -410,9 +408,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnSeachConfigurationListCompleted(object state) {
-            if ((this.SeachConfigurationListCompleted != null)) {
+            if ((this.ba != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.SeachConfigurationListCompleted(this, new SeachConfigurationListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ba(this, new SeachConfigurationListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -453,9 +451,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnDeleteSearchConfigurationCompleted(object state) {
-            if ((this.DeleteSearchConfigurationCompleted != null)) {
+            if ((this.bb != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteSearchConfigurationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.bb(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

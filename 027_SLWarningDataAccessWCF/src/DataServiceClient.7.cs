@@ -44,9 +44,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnExecSqlCommandCompleted(object state) {
-            if ((this.ExecSqlCommandCompleted != null)) {
+            if ((this.bc != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ExecSqlCommandCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.bc(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -95,9 +95,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnAddSearchConfigurationCompleted(object state) {
-            if ((this.AddSearchConfigurationCompleted != null)) {
+            if ((this.bd != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddSearchConfigurationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.bd(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -141,9 +141,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnGetSearchConfigByConfigurationIdCompleted(object state) {
-            if ((this.GetSearchConfigByConfigurationIdCompleted != null)) {
+            if ((this.be != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetSearchConfigByConfigurationIdCompleted(this, new GetSearchConfigByConfigurationIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.be(this, new GetSearchConfigByConfigurationIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -193,9 +193,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnUpdateSearchConfiguraitonCompleted(object state) {
-            if ((this.UpdateSearchConfiguraitonCompleted != null)) {
+            if ((this.bf != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateSearchConfiguraitonCompleted(this, new UpdateSearchConfiguraitonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bf(this, new UpdateSearchConfiguraitonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -244,9 +244,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnGetConfigurationNewsTypeCompleted(object state) {
-            if ((this.GetConfigurationNewsTypeCompleted != null)) {
+            if ((this.bg != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetConfigurationNewsTypeCompleted(this, new GetConfigurationNewsTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bg(this, new GetConfigurationNewsTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -294,9 +294,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnGetConfigurationDateIntervalTypeCompleted(object state) {
-            if ((this.GetConfigurationDateIntervalTypeCompleted != null)) {
+            if ((this.bh != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetConfigurationDateIntervalTypeCompleted(this, new GetConfigurationDateIntervalTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bh(this, new GetConfigurationDateIntervalTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -344,9 +344,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnGetConfigurationKeywordLocationTypeCompleted(object state) {
-            if ((this.GetConfigurationKeywordLocationTypeCompleted != null)) {
+            if ((this.bi != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetConfigurationKeywordLocationTypeCompleted(this, new GetConfigurationKeywordLocationTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bi(this, new GetConfigurationKeywordLocationTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -395,9 +395,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnGetSearchContentByIdCompleted(object state) {
-            if ((this.GetSearchContentByIdCompleted != null)) {
+            if ((this.bj != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetSearchContentByIdCompleted(this, new GetSearchContentByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bj(this, new GetSearchContentByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -446,9 +446,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnSearchContentCompleted(object state) {
-            if ((this.SearchContentCompleted != null)) {
+            if ((this.bk != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.SearchContentCompleted(this, new SearchContentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bk(this, new SearchContentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -2,8 +2,6 @@ namespace SLWarning.DataAccessWCF {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class DataServiceClient : System.ServiceModel.ClientBase<DataService>, DataService {
         
         private System.ServiceModel.ClientBase<DataService>.BeginOperationDelegate onBeginDoWorkDelegate;

@@ -116,5 +116,15 @@ namespace BackEnd.Tests.Silverlight {
                 Assert.Equal(new object[] { 7, "r1" }, standIn.LastRequest);
             }
         }
+
+        [Fact]
+        public void DataServiceClientGetsTheWarningResponse() {
+            using (var standIn = ServiceStandIn.Start(typeof(SLWarning.DataAccessWCF.DataService))) {
+                var client = new SLWarning.DataAccessWCF.DataServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var e = Completed<SLWarning.DataAccessWCF.GetWarnResponseCompletedEventArgs>(h => client.GetWarnResponseCompleted += h,
+                    () => client.GetWarnResponseAsync("red"));
+                Assert.Equal("red", e.Result.ywr_name);
+            }
+        }
     }
 }
