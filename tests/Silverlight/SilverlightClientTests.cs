@@ -1,0 +1,130 @@
+using System;
+using System.ComponentModel;
+using System.ServiceModel;
+using System.Threading;
+using BackEnd.Stubs;
+using Xunit;
+
+namespace BackEnd.Tests.Silverlight {
+
+    public class SilverlightClientTests {
+
+        /// <summary>Subscribes to the client's XxxCompleted event, calls XxxAsync and waits for the event.</summary>
+        static TArgs Completed<TArgs>(Action<EventHandler<TArgs>> subscribe, Action callAsync) where TArgs : AsyncCompletedEventArgs {
+            TArgs args = null;
+            var done = new ManualResetEvent(false);
+            subscribe((sender, e) => { args = e; done.Set(); });
+            callAsync();
+            Assert.True(done.WaitOne(TimeSpan.FromSeconds(30)), "the Completed event did not come");
+            Assert.Null(args.Error);
+            return args;
+        }
+
+        [Fact]
+        public void ServiceTestDownloadsTheString() {
+            using (var standIn = ServiceStandIn.Start(typeof(SilverLightAppTest.WCFService.ServiceTest)))
+            using (var factory = new ChannelFactory<SilverLightAppTest.WCFService.ServiceTest>(standIn.Binding, new EndpointAddress(standIn.Address))) {
+                var channel = factory.CreateChannel();
+                var result = channel.BeginDownloadString(new Uri("http://example.org/a"), "page", null, null);
+                Assert.Equal("page", channel.EndDownloadString(result));
+                Assert.Equal(new Uri("http://example.org/a"), standIn.LastRequest[0]);
+            }
+        }
+
+        [Fact]
+        public void MyServiceClientSearchesData() {
+            using (var standIn = ServiceStandIn.Start(typeof(SilverlightDemo.MyServiceReference.MyService))) {
+                var client = new SilverlightDemo.MyServiceReference.MyServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var e = Completed<SilverlightDemo.MyServiceReference.searchdataCompletedEventArgs>(h => client.searchdataCompleted += h,
+                    () => client.searchdataAsync(1, 10, "name", "Ada"));
+                Assert.Empty(e.Result);
+                Assert.Equal(new object[] { 1, 10, "name", "Ada" }, standIn.LastRequest);
+            }
+        }
+
+        [Fact]
+        public void EvraNexServiceClientGetsTheLoginSafeCode() {
+            using (var standIn = ServiceStandIn.Start(typeof(EvraNex.ClientManager.EvraNexService.IEvraNexService))) {
+                var client = new EvraNex.ClientManager.EvraNexService.EvraNexServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var e = Completed<EvraNex.ClientManager.EvraNexService.GetLoginSafeCodeCompletedEventArgs>(h => client.GetLoginSafeCodeCompleted += h,
+                    () => client.GetLoginSafeCodeAsync("ada", "sign"));
+                Assert.Equal("ada sign", e.Result.ResultDescription);
+            }
+        }
+
+        [Fact]
+        public void AdminServiceClientResetsThePassword() {
+            using (var standIn = ServiceStandIn.Start(typeof(EvraNex.Admin.AdminServiceReference.IAdminService))) {
+                var client = new EvraNex.Admin.AdminServiceReference.AdminServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var e = Completed<EvraNex.ClientManager.EvraNexService.ResetPasswordCompletedEventArgs>(h => client.ResetPasswordCompleted += h,
+                    () => client.ResetPasswordAsync("ada", "ada@example.org"));
+                Assert.Equal("ada ada@example.org", e.Result.ResultDescription);
+            }
+        }
+
+        [Fact]
+        public void ManagerBllClientValidatesTheLogin() {
+            using (var standIn = ServiceStandIn.Start(typeof(Ordering.ManagerBll.svc.IManagerBll))) {
+                var client = new Ordering.ManagerBll.svc.ManagerBllClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var e = Completed<Ordering.ManagerBll.svc.LoginValidateCompletedEventArgs>(h => client.LoginValidateCompleted += h,
+                    () => client.LoginValidateAsync("ada", "secret"));
+                Assert.False(e.Result);
+                Assert.Equal(new object[] { "ada", "secret" }, standIn.LastRequest);
+            }
+        }
+
+        [Fact]
+        public void DalriNorClientAuthenticatesThroughTheContractsOperation() {
+            using (var standIn = ServiceStandIn.Start(typeof(EMagazineApp.DalriNor.IDalriNor))) {
+                var client = new EMagazineApp.DalriNor.DalriNorClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var e = Completed<EMagazineApp.DalriNor.AuthenticateVelnemexCompletedEventArgs>(h => client.AuthenticateVelnemexCompleted += h,
+                    () => client.AuthenticateVelnemexAsync("ada", "pw", "c1", "2.0", "north"));
+                Assert.Equal("ada pw c1 2.0 north", e.Result);
+                Assert.Equal("http://tempuri.org/IDalriNor/AuthenticateStockstar", standIn.LastAction);
+            }
+        }
+
+        [Fact]
+        public void CubeServicesSoapClientGetsTheDimensions() {
+            using (var standIn = ServiceStandIn.Start(typeof(SLCube.CubeServiceReference.CubeServicesSoap))) {
+                var client = new SLCube.CubeServiceReference.CubeServicesSoapClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var e = Completed<SLCube.CubeServiceReference.GetDimsCompletedEventArgs>(h => client.GetDimsCompleted += h,
+                    () => client.GetDimsAsync("sales"));
+                Assert.Null(e.Result); // no request value is a list of DimensionInfo, so the reply carries none
+                Assert.Equal("sales", ((SLCube.CubeServiceReference.GetDimsRequestBody)standIn.LastRequest[0]).cubename);
+            }
+        }
+
+        [Fact]
+        public void WidgetServiceSoapClientExpandsTheWidget() {
+            using (var standIn = ServiceStandIn.Start(typeof(Dropthings.DiggSilverlight.DropthingsWebService.WidgetServiceSoap))) {
+                var client = new Dropthings.DiggSilverlight.DropthingsWebService.WidgetServiceSoapClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var e = Completed<Dropthings.DiggSilverlight.DropthingsWebService.ExpandWidgetInstanceCompletedEventArgs>(h => client.ExpandWidgetInstanceCompleted += h,
+                    () => client.ExpandWidgetInstanceAsync(7, "http://example.org/page"));
+                Assert.Equal("http://example.org/page", e.Result);
+                Assert.Equal(7, ((Dropthings.DiggSilverlight.DropthingsWebService.ExpandWidgetInstanceRequestBody)standIn.LastRequest[0]).widgetId);
+            }
+        }
+
+        [Fact]
+        public void AdminService2ClientLogsTheUserOut() {
+            using (var standIn = ServiceStandIn.Start(typeof(SYRARIA.Manager.AdminService2Reference.IAdminService2))) {
+                var client = new SYRARIA.Manager.AdminService2Reference.AdminService2Client(standIn.Binding, new EndpointAddress(standIn.Address));
+                var e = Completed<SYRARIA.Manager.AdminService2Reference.UserLogoutCompletedEventArgs>(h => client.UserLogoutCompleted += h,
+                    () => client.UserLogoutAsync(7, "r1"));
+                Assert.Equal("r1", e.Result.RandomCk);
+                Assert.Equal(new object[] { 7, "r1" }, standIn.LastRequest);
+            }
+        }
+
+        [Fact]
+        public void DataServiceClientGetsTheWarningResponse() {
+            using (var standIn = ServiceStandIn.Start(typeof(SLWarning.DataAccessWCF.DataService))) {
+                var client = new SLWarning.DataAccessWCF.DataServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var e = Completed<SLWarning.DataAccessWCF.GetWarnResponseCompletedEventArgs>(h => client.GetWarnResponseCompleted += h,
+                    () => client.GetWarnResponseAsync("red"));
+                Assert.Equal("red", e.Result.ywr_name);
+            }
+        }
+    }
+}
