@@ -1,0 +1,20 @@
+using System.ServiceModel;
+using BackEnd.Stubs;
+using Xunit;
+
+namespace BackEnd.Tests.Other {
+
+    public class OtherClientTests {
+
+        [Fact]
+        public void FullTextSearchClientCountsFromTheCondition() {
+            using (var standIn = ServiceStandIn.Start(typeof(Test.TestServices.IFullTextSearchService))) {
+                var client = new Test.TestServices.FullTextSearchServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                int total;
+                var results = client.FullTextSearch(out total, new Test.TestServices.FullTextSearchCondition { PageIndex = 3, SearchKeywords = "wcf" });
+                Assert.Equal(3, total);
+                Assert.Empty(results);
+            }
+        }
+    }
+}
