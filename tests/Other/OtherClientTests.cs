@@ -16,5 +16,15 @@ namespace BackEnd.Tests.Other {
                 Assert.Empty(results);
             }
         }
+
+        [Fact]
+        public void UserServiceFindsTheUserByName() {
+            using (var standIn = ServiceStandIn.Start(typeof(dalmero.moss.kp.UserService.IUserService))) {
+                var factory = new ChannelFactory<dalmero.moss.kp.UserService.IUserService>(standIn.Binding, new EndpointAddress(standIn.Address));
+                Assert.NotNull(factory.CreateChannel().GetByName("ada"));
+                Assert.Equal(new object[] { "ada" }, standIn.LastRequest);
+                factory.Close();
+            }
+        }
     }
 }
