@@ -26,5 +26,14 @@ namespace BackEnd.Tests.Other {
                 factory.Close();
             }
         }
+
+        [Fact]
+        public void BatchServiceAnswersTheDeleteRequestForItsFix() {
+            using (var standIn = ServiceStandIn.Start(typeof(TestApplication.WbService.BatchServiceSoap))) {
+                var client = new TestApplication.WbService.BatchServiceSoapClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var response = client.SubmitRequest(new TestApplication.WbService.HotfixDeleteRequest { FixID = 42, Description = "drop" });
+                Assert.Equal(42, response.FixID);
+            }
+        }
     }
 }
