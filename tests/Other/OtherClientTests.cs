@@ -35,5 +35,15 @@ namespace BackEnd.Tests.Other {
                 Assert.Equal(42, response.FixID);
             }
         }
+
+        [Fact]
+        public void WhetherForecastGivesTheWindForThePostalCode() {
+            using (var standIn = ServiceStandIn.Start(typeof(Jalnora.InheritanceHierarchy.Client.WhetherService.IFullWhetherForecast))) {
+                var factory = new ChannelFactory<Jalnora.InheritanceHierarchy.Client.WhetherService.IFullWhetherForecast>(standIn.Binding, new EndpointAddress(standIn.Address));
+                Assert.NotNull(factory.CreateChannel().GetWindInfo("10115"));
+                Assert.Equal(new object[] { "10115" }, standIn.LastRequest);
+                factory.Close();
+            }
+        }
     }
 }
