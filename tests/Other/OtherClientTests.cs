@@ -1,4 +1,5 @@
 using System.ServiceModel;
+using System.Threading;
 using BackEnd.Stubs;
 using Xunit;
 
@@ -43,6 +44,20 @@ namespace BackEnd.Tests.Other {
                 Assert.NotNull(factory.CreateChannel().GetWindInfo("10115"));
                 Assert.Equal(new object[] { "10115" }, standIn.LastRequest);
                 factory.Close();
+            }
+        }
+
+        [Fact]
+        public void PleskClientDeletesTheLoginAsync() {
+            using (var standIn = ServiceStandIn.Start(typeof(Rallevia.CRM.Web.ServicePleskAPI.PleskAPIServiceSoap)))
+            using (var done = new ManualResetEvent(false)) {
+                var client = new Rallevia.CRM.Web.ServicePleskAPI.PleskAPIServiceSoapClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                Rallevia.CRM.Web.ServicePleskAPI.DeleteUserCompletedEventArgs reply = null;
+                client.DeleteUserCompleted += (sender, e) => { reply = e; done.Set(); };
+                client.DeleteUserAsync("secret", "ada");
+                Assert.True(done.WaitOne(30000));
+                Assert.Null(reply.Error);
+                Assert.Equal("secret ada", reply.Result);
             }
         }
     }
