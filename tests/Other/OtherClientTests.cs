@@ -60,5 +60,19 @@ namespace BackEnd.Tests.Other {
                 Assert.Equal("secret ada", reply.Result);
             }
         }
+
+        [Fact]
+        public void DorneRelServiceClientGetsTheBalanceAsync() {
+            using (var standIn = ServiceStandIn.Start(typeof(DorneRel.Client.WCFService.IService)))
+            using (var done = new ManualResetEvent(false)) {
+                var client = new DorneRel.Client.WCFService.ServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                DorneRel.Client.WCFService.GetBalanceCompletedEventArgs reply = null;
+                client.GetBalanceCompleted += (sender, e) => { reply = e; done.Set(); };
+                client.GetBalanceAsync("<dealer id=\"7\"/>");
+                Assert.True(done.WaitOne(30000));
+                Assert.Null(reply.Error);
+                Assert.Equal("<dealer id=\"7\"/>", reply.Result);
+            }
+        }
     }
 }
