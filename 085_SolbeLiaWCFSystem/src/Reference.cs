@@ -54,7 +54,6 @@ namespace SolbeLia.WCFSystem {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Runtime.Serialization.DataContractAttribute(Name="WCFSystemEnum", Namespace="http://schemas.datacontract.org/2004/07/SolbeLia.WCFSystem")]
     public enum AttributeNameEnum : int {
         
@@ -568,10 +567,10 @@ namespace SolbeLia.WCFSystem {
         }
         
         /// <remarks/>
-        public System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.MDetailProcessData> Result {
+        public System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.ProcessAttributeRelationData> Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.MDetailProcessData>)(this.results[0]));
+                return ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.ProcessAttributeRelationData>)(this.results[0]));
             }
         }
     }
@@ -602,10 +601,10 @@ namespace SolbeLia.WCFSystem {
         }
         
         /// <remarks/>
-        public System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.MSystemConfigData> Result {
+        public System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.SystemConfigAttributeRelationData> Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.MSystemConfigData>)(this.results[0]));
+                return ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.SystemConfigAttributeRelationData>)(this.results[0]));
             }
         }
     }
@@ -636,10 +635,10 @@ namespace SolbeLia.WCFSystem {
         }
         
         /// <remarks/>
-        public System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.MStationData> Result {
+        public System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.StationAttributeRelationData> Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.MStationData>)(this.results[0]));
+                return ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.StationAttributeRelationData>)(this.results[0]));
             }
         }
     }
@@ -670,10 +669,10 @@ namespace SolbeLia.WCFSystem {
         }
         
         /// <remarks/>
-        public System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.MBusinessConfigData> Result {
+        public System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.BusinessConfigAttributeRelationData> Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.MBusinessConfigData>)(this.results[0]));
+                return ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.BusinessConfigAttributeRelationData>)(this.results[0]));
             }
         }
     }

@@ -3,8 +3,6 @@ namespace SolbeLia.WCFSystem {
     
     
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class WCFSystemClient : System.ServiceModel.ClientBase<WCFSystem>, WCFSystem {
         
         /// <remarks/>

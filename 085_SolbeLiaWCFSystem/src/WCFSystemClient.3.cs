@@ -1,6 +1,4 @@
 namespace SolbeLia.WCFSystem {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class WCFSystemClient : System.ServiceModel.ClientBase<WCFSystem>, WCFSystem {
         public void MProduct_UpdateAsync(WCFParam p, System.Collections.ObjectModel.ObservableCollection<WCFParam> pList) {
             this.MProduct_UpdateAsync(p, pList, null);

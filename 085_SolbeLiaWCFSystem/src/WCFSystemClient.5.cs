@@ -7,8 +7,6 @@ namespace SolbeLia.WCFSystem {
     using System.Windows;
     using System.Collections.ObjectModel;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class WCFSystemClient : System.ServiceModel.ClientBase<WCFSystem>, WCFSystem {
         private System.IAsyncResult OnBeginMSystemConfig_Update(object[] inValues, System.AsyncCallback callback, object asyncState) {
             WCFParam p = ((WCFParam)(inValues[0]));

@@ -12,7 +12,7 @@ namespace SolbeLia.WCFSystem {
             /// exactly. A renamed or misspelled name is not caught at compile time and fails only
             /// when the call is made.
             /// </summary>
-            public System.IAsyncResult BeginMTech_Add(SolbeLia.WCFParam p, System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFParam> pList, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginMTech_Add(SolbeLia.WCFSystem.WCFParam p, System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.WCFParam> pList, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[2];
                 _args[0] = p;
                 _args[1] = pList;
@@ -40,7 +40,7 @@ namespace SolbeLia.WCFSystem {
             /// Update takes the same arguments as Add: p for the record itself and pList for its
             /// accompanying parameter list. Both are sent in that order.
             /// </summary>
-            public System.IAsyncResult BeginMTech_Update(SolbeLia.WCFParam p, System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFParam> pList, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginMTech_Update(SolbeLia.WCFSystem.WCFParam p, System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.WCFParam> pList, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[2];
                 _args[0] = p;
                 _args[1] = pList;
@@ -62,7 +62,7 @@ namespace SolbeLia.WCFSystem {
             /// Delete sends only the single parameter p. Whatever identifies the record to remove
             /// has to be carried inside it, because no list is sent.
             /// </summary>
-            public System.IAsyncResult BeginMTech_Delete(SolbeLia.WCFParam p, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginMTech_Delete(SolbeLia.WCFSystem.WCFParam p, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = p;
                 System.IAsyncResult _result = base.BeginInvoke("MTech_Delete", _args, callback, asyncState);
@@ -78,7 +78,7 @@ namespace SolbeLia.WCFSystem {
             /// The whole request is carried in p. The filter that decides which attribute relations
             /// come back is in that parameter, not in separate arguments.
             /// </summary>
-            public System.IAsyncResult BeginMTech_GetDetailList(SolbeLia.WCFParam p, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginMTech_GetDetailList(SolbeLia.WCFSystem.WCFParam p, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = p;
                 System.IAsyncResult _result = base.BeginInvoke("MTech_GetDetailList", _args, callback, asyncState);
@@ -89,30 +89,30 @@ namespace SolbeLia.WCFSystem {
             /// The detail and grid requests return the same element type. They differ only in the
             /// operation name they invoke, so a caller can't tell the results apart by type alone.
             /// </summary>
-            public System.Collections.ObjectModel.ObservableCollection<SolbeLia.TechAttributeRelationData> EndMTech_GetDetailList(System.IAsyncResult result) {
+            public System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.TechAttributeRelationData> EndMTech_GetDetailList(System.IAsyncResult result) {
                 object[] _args = new object[0];
                 // The cast assumes the service returns a collection of TechAttributeRelationData
                 // for this operation. If the contract's return type changes, this line throws an
                 // InvalidCastException at run time instead of failing to compile.
-                System.Collections.ObjectModel.ObservableCollection<SolbeLia.TechAttributeRelationData> _result = ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.TechAttributeRelationData>)(base.EndInvoke("MTech_GetDetailList", _args, result)));
+                System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.TechAttributeRelationData> _result = ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.TechAttributeRelationData>)(base.EndInvoke("MTech_GetDetailList", _args, result)));
                 return _result;
             }
             
             /// <summary>
             /// The grid-list request uses the same single-parameter shape as the detail request.
             /// </summary>
-            public System.IAsyncResult BeginMTech_GetGridList(SolbeLia.WCFParam p, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginMTech_GetGridList(SolbeLia.WCFSystem.WCFParam p, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = p;
                 System.IAsyncResult _result = base.BeginInvoke("MTech_GetGridList", _args, callback, asyncState);
                 return _result;
             }
             
-            public System.Collections.ObjectModel.ObservableCollection<SolbeLia.TechAttributeRelationData> EndMTech_GetGridList(System.IAsyncResult result) {
+            public System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.TechAttributeRelationData> EndMTech_GetGridList(System.IAsyncResult result) {
                 object[] _args = new object[0];
                 // The cast requires the grid operation to return TechAttributeRelationData, the
                 // same as the detail operation.
-                System.Collections.ObjectModel.ObservableCollection<SolbeLia.TechAttributeRelationData> _result = ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.TechAttributeRelationData>)(base.EndInvoke("MTech_GetGridList", _args, result)));
+                System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.TechAttributeRelationData> _result = ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.TechAttributeRelationData>)(base.EndInvoke("MTech_GetGridList", _args, result)));
                 return _result;
             }
             
@@ -120,7 +120,7 @@ namespace SolbeLia.WCFSystem {
             /// Add for process records. This follows the same argument layout as the technology
             /// add: p first, then pList.
             /// </summary>
-            public System.IAsyncResult BeginMProcess_Add(SolbeLia.WCFParam p, System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFParam> pList, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginMProcess_Add(SolbeLia.WCFSystem.WCFParam p, System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.WCFParam> pList, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[2];
                 _args[0] = p;
                 _args[1] = pList;
@@ -135,7 +135,7 @@ namespace SolbeLia.WCFSystem {
                 base.EndInvoke("MProcess_Add", _args, result);
             }
             
-            public System.IAsyncResult BeginMProcess_Update(SolbeLia.WCFParam p, System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFParam> pList, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginMProcess_Update(SolbeLia.WCFSystem.WCFParam p, System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.WCFParam> pList, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[2];
                 _args[0] = p;
                 _args[1] = pList;
@@ -148,7 +148,7 @@ namespace SolbeLia.WCFSystem {
                 base.EndInvoke("MProcess_Update", _args, result);
             }
             
-            public System.IAsyncResult BeginMProcess_Delete(SolbeLia.WCFParam p, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginMProcess_Delete(SolbeLia.WCFSystem.WCFParam p, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = p;
                 System.IAsyncResult _result = base.BeginInvoke("MProcess_Delete", _args, callback, asyncState);
@@ -160,31 +160,31 @@ namespace SolbeLia.WCFSystem {
                 base.EndInvoke("MProcess_Delete", _args, result);
             }
             
-            public System.IAsyncResult BeginMProcess_GetDetailList(SolbeLia.WCFParam p, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginMProcess_GetDetailList(SolbeLia.WCFSystem.WCFParam p, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = p;
                 System.IAsyncResult _result = base.BeginInvoke("MProcess_GetDetailList", _args, callback, asyncState);
                 return _result;
             }
             
-            public System.Collections.ObjectModel.ObservableCollection<SolbeLia.ProcessAttributeRelationData> EndMProcess_GetDetailList(System.IAsyncResult result) {
+            public System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.ProcessAttributeRelationData> EndMProcess_GetDetailList(System.IAsyncResult result) {
                 object[] _args = new object[0];
                 // The cast expects ProcessAttributeRelationData. Using another entity's element
                 // type here would throw at run time, not at compile time.
-                System.Collections.ObjectModel.ObservableCollection<SolbeLia.ProcessAttributeRelationData> _result = ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.ProcessAttributeRelationData>)(base.EndInvoke("MProcess_GetDetailList", _args, result)));
+                System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.ProcessAttributeRelationData> _result = ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.ProcessAttributeRelationData>)(base.EndInvoke("MProcess_GetDetailList", _args, result)));
                 return _result;
             }
             
-            public System.IAsyncResult BeginMProcess_GetGridList(SolbeLia.WCFParam p, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginMProcess_GetGridList(SolbeLia.WCFSystem.WCFParam p, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = p;
                 System.IAsyncResult _result = base.BeginInvoke("MProcess_GetGridList", _args, callback, asyncState);
                 return _result;
             }
             
-            public System.Collections.ObjectModel.ObservableCollection<SolbeLia.ProcessAttributeRelationData> EndMProcess_GetGridList(System.IAsyncResult result) {
+            public System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.ProcessAttributeRelationData> EndMProcess_GetGridList(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.Collections.ObjectModel.ObservableCollection<SolbeLia.ProcessAttributeRelationData> _result = ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.ProcessAttributeRelationData>)(base.EndInvoke("MProcess_GetGridList", _args, result)));
+                System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.ProcessAttributeRelationData> _result = ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.ProcessAttributeRelationData>)(base.EndInvoke("MProcess_GetGridList", _args, result)));
                 return _result;
             }
             
@@ -192,7 +192,7 @@ namespace SolbeLia.WCFSystem {
             /// System configuration add sends p followed by pList, the same as the other add
             /// operations.
             /// </summary>
-            public System.IAsyncResult BeginMSystemConfig_Add(SolbeLia.WCFParam p, System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFParam> pList, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginMSystemConfig_Add(SolbeLia.WCFSystem.WCFParam p, System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.WCFParam> pList, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[2];
                 _args[0] = p;
                 _args[1] = pList;
@@ -205,7 +205,7 @@ namespace SolbeLia.WCFSystem {
                 base.EndInvoke("MSystemConfig_Add", _args, result);
             }
             
-            public System.IAsyncResult BeginMSystemConfig_Update(SolbeLia.WCFParam p, System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFParam> pList, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginMSystemConfig_Update(SolbeLia.WCFSystem.WCFParam p, System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.WCFParam> pList, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[2];
                 _args[0] = p;
                 _args[1] = pList;
@@ -220,7 +220,7 @@ namespace SolbeLia.WCFSystem {
                 base.EndInvoke("MSystemConfig_Update", _args, result);
             }
             
-            public System.IAsyncResult BeginMSystemConfig_Delete(SolbeLia.WCFParam p, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginMSystemConfig_Delete(SolbeLia.WCFSystem.WCFParam p, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = p;
                 System.IAsyncResult _result = base.BeginInvoke("MSystemConfig_Delete", _args, callback, asyncState);
@@ -232,38 +232,38 @@ namespace SolbeLia.WCFSystem {
                 base.EndInvoke("MSystemConfig_Delete", _args, result);
             }
             
-            public System.IAsyncResult BeginMSystemConfig_GetDetailList(SolbeLia.WCFParam p, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginMSystemConfig_GetDetailList(SolbeLia.WCFSystem.WCFParam p, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = p;
                 System.IAsyncResult _result = base.BeginInvoke("MSystemConfig_GetDetailList", _args, callback, asyncState);
                 return _result;
             }
             
-            public System.Collections.ObjectModel.ObservableCollection<SolbeLia.SystemConfigAttributeRelationData> EndMSystemConfig_GetDetailList(System.IAsyncResult result) {
+            public System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.SystemConfigAttributeRelationData> EndMSystemConfig_GetDetailList(System.IAsyncResult result) {
                 object[] _args = new object[0];
                 // The cast expects SystemConfigAttributeRelationData to match the contract's
                 // return type for this operation.
-                System.Collections.ObjectModel.ObservableCollection<SolbeLia.SystemConfigAttributeRelationData> _result = ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.SystemConfigAttributeRelationData>)(base.EndInvoke("MSystemConfig_GetDetailList", _args, result)));
+                System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.SystemConfigAttributeRelationData> _result = ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.SystemConfigAttributeRelationData>)(base.EndInvoke("MSystemConfig_GetDetailList", _args, result)));
                 return _result;
             }
             
-            public System.IAsyncResult BeginMSystemConfig_GetGridList(SolbeLia.WCFParam p, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginMSystemConfig_GetGridList(SolbeLia.WCFSystem.WCFParam p, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = p;
                 System.IAsyncResult _result = base.BeginInvoke("MSystemConfig_GetGridList", _args, callback, asyncState);
                 return _result;
             }
             
-            public System.Collections.ObjectModel.ObservableCollection<SolbeLia.SystemConfigAttributeRelationData> EndMSystemConfig_GetGridList(System.IAsyncResult result) {
+            public System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.SystemConfigAttributeRelationData> EndMSystemConfig_GetGridList(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.Collections.ObjectModel.ObservableCollection<SolbeLia.SystemConfigAttributeRelationData> _result = ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.SystemConfigAttributeRelationData>)(base.EndInvoke("MSystemConfig_GetGridList", _args, result)));
+                System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.SystemConfigAttributeRelationData> _result = ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.SystemConfigAttributeRelationData>)(base.EndInvoke("MSystemConfig_GetGridList", _args, result)));
                 return _result;
             }
             
             /// <summary>
             /// Station add sends p and pList in that order.
             /// </summary>
-            public System.IAsyncResult BeginMStation_Add(SolbeLia.WCFParam p, System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFParam> pList, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginMStation_Add(SolbeLia.WCFSystem.WCFParam p, System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.WCFParam> pList, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[2];
                 _args[0] = p;
                 _args[1] = pList;
@@ -276,7 +276,7 @@ namespace SolbeLia.WCFSystem {
                 base.EndInvoke("MStation_Add", _args, result);
             }
             
-            public System.IAsyncResult BeginMStation_Update(SolbeLia.WCFParam p, System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFParam> pList, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginMStation_Update(SolbeLia.WCFSystem.WCFParam p, System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.WCFParam> pList, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[2];
                 _args[0] = p;
                 _args[1] = pList;
@@ -291,7 +291,7 @@ namespace SolbeLia.WCFSystem {
                 base.EndInvoke("MStation_Update", _args, result);
             }
             
-            public System.IAsyncResult BeginMStation_Delete(SolbeLia.WCFParam p, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginMStation_Delete(SolbeLia.WCFSystem.WCFParam p, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = p;
                 System.IAsyncResult _result = base.BeginInvoke("MStation_Delete", _args, callback, asyncState);
@@ -303,38 +303,38 @@ namespace SolbeLia.WCFSystem {
                 base.EndInvoke("MStation_Delete", _args, result);
             }
             
-            public System.IAsyncResult BeginMStation_GetDetailList(SolbeLia.WCFParam p, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginMStation_GetDetailList(SolbeLia.WCFSystem.WCFParam p, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = p;
                 System.IAsyncResult _result = base.BeginInvoke("MStation_GetDetailList", _args, callback, asyncState);
                 return _result;
             }
             
-            public System.Collections.ObjectModel.ObservableCollection<SolbeLia.StationAttributeRelationData> EndMStation_GetDetailList(System.IAsyncResult result) {
+            public System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.StationAttributeRelationData> EndMStation_GetDetailList(System.IAsyncResult result) {
                 object[] _args = new object[0];
                 // The cast expects StationAttributeRelationData. The grid operation below expects
                 // the same type.
-                System.Collections.ObjectModel.ObservableCollection<SolbeLia.StationAttributeRelationData> _result = ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.StationAttributeRelationData>)(base.EndInvoke("MStation_GetDetailList", _args, result)));
+                System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.StationAttributeRelationData> _result = ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.StationAttributeRelationData>)(base.EndInvoke("MStation_GetDetailList", _args, result)));
                 return _result;
             }
             
-            public System.IAsyncResult BeginMStation_GetGridList(SolbeLia.WCFParam p, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginMStation_GetGridList(SolbeLia.WCFSystem.WCFParam p, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = p;
                 System.IAsyncResult _result = base.BeginInvoke("MStation_GetGridList", _args, callback, asyncState);
                 return _result;
             }
             
-            public System.Collections.ObjectModel.ObservableCollection<SolbeLia.StationAttributeRelationData> EndMStation_GetGridList(System.IAsyncResult result) {
+            public System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.StationAttributeRelationData> EndMStation_GetGridList(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.Collections.ObjectModel.ObservableCollection<SolbeLia.StationAttributeRelationData> _result = ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.StationAttributeRelationData>)(base.EndInvoke("MStation_GetGridList", _args, result)));
+                System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.StationAttributeRelationData> _result = ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.StationAttributeRelationData>)(base.EndInvoke("MStation_GetGridList", _args, result)));
                 return _result;
             }
             
             /// <summary>
             /// Business configuration add sends p and pList in that order.
             /// </summary>
-            public System.IAsyncResult BeginMBusinessConfig_Add(SolbeLia.WCFParam p, System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFParam> pList, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginMBusinessConfig_Add(SolbeLia.WCFSystem.WCFParam p, System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.WCFParam> pList, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[2];
                 _args[0] = p;
                 _args[1] = pList;
@@ -347,7 +347,7 @@ namespace SolbeLia.WCFSystem {
                 base.EndInvoke("MBusinessConfig_Add", _args, result);
             }
             
-            public System.IAsyncResult BeginMBusinessConfig_Update(SolbeLia.WCFParam p, System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFParam> pList, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginMBusinessConfig_Update(SolbeLia.WCFSystem.WCFParam p, System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.WCFParam> pList, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[2];
                 _args[0] = p;
                 _args[1] = pList;
@@ -365,7 +365,7 @@ namespace SolbeLia.WCFSystem {
             /// <summary>
             /// Delete sends only p, just as it does for the other record kinds.
             /// </summary>
-            public System.IAsyncResult BeginMBusinessConfig_Delete(SolbeLia.WCFParam p, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginMBusinessConfig_Delete(SolbeLia.WCFSystem.WCFParam p, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = p;
                 System.IAsyncResult _result = base.BeginInvoke("MBusinessConfig_Delete", _args, callback, asyncState);
@@ -377,33 +377,33 @@ namespace SolbeLia.WCFSystem {
                 base.EndInvoke("MBusinessConfig_Delete", _args, result);
             }
             
-            public System.IAsyncResult BeginMBusinessConfig_GetDetailList(SolbeLia.WCFParam p, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginMBusinessConfig_GetDetailList(SolbeLia.WCFSystem.WCFParam p, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = p;
                 System.IAsyncResult _result = base.BeginInvoke("MBusinessConfig_GetDetailList", _args, callback, asyncState);
                 return _result;
             }
             
-            public System.Collections.ObjectModel.ObservableCollection<SolbeLia.BusinessConfigAttributeRelationData> EndMBusinessConfig_GetDetailList(System.IAsyncResult result) {
+            public System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.BusinessConfigAttributeRelationData> EndMBusinessConfig_GetDetailList(System.IAsyncResult result) {
                 object[] _args = new object[0];
                 // The cast expects BusinessConfigAttributeRelationData, the same type as the grid
                 // operation below.
-                System.Collections.ObjectModel.ObservableCollection<SolbeLia.BusinessConfigAttributeRelationData> _result = ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.BusinessConfigAttributeRelationData>)(base.EndInvoke("MBusinessConfig_GetDetailList", _args, result)));
+                System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.BusinessConfigAttributeRelationData> _result = ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.BusinessConfigAttributeRelationData>)(base.EndInvoke("MBusinessConfig_GetDetailList", _args, result)));
                 return _result;
             }
             
-            public System.IAsyncResult BeginMBusinessConfig_GetGridList(SolbeLia.WCFParam p, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginMBusinessConfig_GetGridList(SolbeLia.WCFSystem.WCFParam p, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = p;
                 System.IAsyncResult _result = base.BeginInvoke("MBusinessConfig_GetGridList", _args, callback, asyncState);
                 return _result;
             }
             
-            public System.Collections.ObjectModel.ObservableCollection<SolbeLia.BusinessConfigAttributeRelationData> EndMBusinessConfig_GetGridList(System.IAsyncResult result) {
+            public System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.BusinessConfigAttributeRelationData> EndMBusinessConfig_GetGridList(System.IAsyncResult result) {
                 object[] _args = new object[0];
                 // This must use the same operation name as BeginMBusinessConfig_GetGridList.
                 // Otherwise EndInvoke cannot match the pending call.
-                System.Collections.ObjectModel.ObservableCollection<SolbeLia.BusinessConfigAttributeRelationData> _result = ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.BusinessConfigAttributeRelationData>)(base.EndInvoke("MBusinessConfig_GetGridList", _args, result)));
+                System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.BusinessConfigAttributeRelationData> _result = ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.BusinessConfigAttributeRelationData>)(base.EndInvoke("MBusinessConfig_GetGridList", _args, result)));
                 return _result;
             }
         }

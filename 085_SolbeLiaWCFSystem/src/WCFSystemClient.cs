@@ -1,6 +1,4 @@
 namespace SolbeLia.WCFSystem {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class WCFSystemClient : System.ServiceModel.ClientBase<SolbeLia.WCFSystem.WCFSystem>, SolbeLia.WCFSystem.WCFSystem {
         
         private System.ServiceModel.ClientBase<SolbeLia.WCFSystem.WCFSystem>.BeginOperationDelegate onBeginMAttribute_GetListParamDelegate;

@@ -74,5 +74,20 @@ namespace BackEnd.Tests.Other {
                 Assert.Equal("<dealer id=\"7\"/>", reply.Result);
             }
         }
+
+        [Fact]
+        public void WCFSystemClientListsTheAttributesAsync() {
+            using (var standIn = ServiceStandIn.Start(typeof(SolbeLia.WCFSystem.WCFSystem)))
+            using (var done = new ManualResetEvent(false)) {
+                var client = new SolbeLia.WCFSystem.WCFSystemClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                SolbeLia.WCFSystem.MAttribute_GetListParamCompletedEventArgs reply = null;
+                client.MAttribute_GetListParamCompleted += (sender, e) => { reply = e; done.Set(); };
+                client.MAttribute_GetListParamAsync(new SolbeLia.WCFSystem.WCFParam { AttributeValue = "colour" });
+                Assert.True(done.WaitOne(30000));
+                Assert.Null(reply.Error);
+                Assert.Empty(reply.Result);
+                Assert.Equal("colour", ((SolbeLia.WCFSystem.WCFParam)standIn.LastRequest[0]).AttributeValue);
+            }
+        }
     }
 }
