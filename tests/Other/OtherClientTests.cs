@@ -89,5 +89,14 @@ namespace BackEnd.Tests.Other {
                 Assert.Equal("colour", ((SolbeLia.WCFSystem.WCFParam)standIn.LastRequest[0]).AttributeValue);
             }
         }
+
+        [Fact]
+        public void MyDataSourceClientGetsTheEquipmentInfo() {
+            using (var standIn = ServiceStandIn.Start(typeof(DataPublisher.Web.MyDataSource.MyDataSource))) {
+                var client = new DataPublisher.Web.MyDataSource.MyDataSourceClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var info = client.GetEuipInfo_One("bdz1", "4", "sb7", "jg2");
+                Assert.Equal("bdz1 4 sb7 jg2", info.EquipCode);
+            }
+        }
     }
 }
