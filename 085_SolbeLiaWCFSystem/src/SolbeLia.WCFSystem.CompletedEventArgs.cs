@@ -231,4 +231,52 @@ namespace SolbeLia.WCFSystem {
             }
         }
     }
+    
+    // The result of the piece in Reference.cs, which holds the constructor.
+    public partial class MProcess_GetGridListCompletedEventArgs {
+        
+        /// <remarks/>
+        public System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.ProcessAttributeRelationData> Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.ProcessAttributeRelationData>)(this.results[0]));
+            }
+        }
+    }
+    
+    // The result of the piece in Reference.cs, which holds the constructor.
+    public partial class MSystemConfig_GetGridListCompletedEventArgs {
+        
+        /// <remarks/>
+        public System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.SystemConfigAttributeRelationData> Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.SystemConfigAttributeRelationData>)(this.results[0]));
+            }
+        }
+    }
+    
+    // The result of the piece in Reference.cs, which holds the constructor.
+    public partial class MStation_GetGridListCompletedEventArgs {
+        
+        /// <remarks/>
+        public System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.StationAttributeRelationData> Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.StationAttributeRelationData>)(this.results[0]));
+            }
+        }
+    }
+    
+    // The result of the piece in Reference.cs, which holds the constructor.
+    public partial class MBusinessConfig_GetGridListCompletedEventArgs {
+        
+        /// <remarks/>
+        public System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.BusinessConfigAttributeRelationData> Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Collections.ObjectModel.ObservableCollection<SolbeLia.WCFSystem.BusinessConfigAttributeRelationData>)(this.results[0]));
+            }
+        }
+    }
 }
