@@ -2,10 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Windows;
 using System.CodeDom.Compiler;
-using SolbeLia.BaseUI;
 using System.Collections.ObjectModel;
 using SolbeLia.WCFSystem;
-using TORTANEX.Framework.DataHelp;
 using System.ServiceModel;
 
 namespace SolbeLia.WCFSystem {

@@ -1,0 +1,102 @@
+using System.ServiceModel;
+using System.Threading;
+using BackEnd.Stubs;
+using Xunit;
+
+namespace BackEnd.Tests.Other {
+
+    public class OtherClientTests {
+
+        [Fact]
+        public void FullTextSearchClientCountsFromTheCondition() {
+            using (var standIn = ServiceStandIn.Start(typeof(Test.TestServices.IFullTextSearchService))) {
+                var client = new Test.TestServices.FullTextSearchServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                int total;
+                var results = client.FullTextSearch(out total, new Test.TestServices.FullTextSearchCondition { PageIndex = 3, SearchKeywords = "wcf" });
+                Assert.Equal(3, total);
+                Assert.Empty(results);
+            }
+        }
+
+        [Fact]
+        public void UserServiceFindsTheUserByName() {
+            using (var standIn = ServiceStandIn.Start(typeof(dalmero.moss.kp.UserService.IUserService))) {
+                var factory = new ChannelFactory<dalmero.moss.kp.UserService.IUserService>(standIn.Binding, new EndpointAddress(standIn.Address));
+                Assert.NotNull(factory.CreateChannel().GetByName("ada"));
+                Assert.Equal(new object[] { "ada" }, standIn.LastRequest);
+                factory.Close();
+            }
+        }
+
+        [Fact]
+        public void BatchServiceAnswersTheDeleteRequestForItsFix() {
+            using (var standIn = ServiceStandIn.Start(typeof(TestApplication.WbService.BatchServiceSoap))) {
+                var client = new TestApplication.WbService.BatchServiceSoapClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var response = client.SubmitRequest(new TestApplication.WbService.HotfixDeleteRequest { FixID = 42, Description = "drop" });
+                Assert.Equal(42, response.FixID);
+            }
+        }
+
+        [Fact]
+        public void WhetherForecastGivesTheWindForThePostalCode() {
+            using (var standIn = ServiceStandIn.Start(typeof(Jalnora.InheritanceHierarchy.Client.WhetherService.IFullWhetherForecast))) {
+                var factory = new ChannelFactory<Jalnora.InheritanceHierarchy.Client.WhetherService.IFullWhetherForecast>(standIn.Binding, new EndpointAddress(standIn.Address));
+                Assert.NotNull(factory.CreateChannel().GetWindInfo("10115"));
+                Assert.Equal(new object[] { "10115" }, standIn.LastRequest);
+                factory.Close();
+            }
+        }
+
+        [Fact]
+        public void PleskClientDeletesTheLoginAsync() {
+            using (var standIn = ServiceStandIn.Start(typeof(Rallevia.CRM.Web.ServicePleskAPI.PleskAPIServiceSoap)))
+            using (var done = new ManualResetEvent(false)) {
+                var client = new Rallevia.CRM.Web.ServicePleskAPI.PleskAPIServiceSoapClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                Rallevia.CRM.Web.ServicePleskAPI.DeleteUserCompletedEventArgs reply = null;
+                client.DeleteUserCompleted += (sender, e) => { reply = e; done.Set(); };
+                client.DeleteUserAsync("secret", "ada");
+                Assert.True(done.WaitOne(30000));
+                Assert.Null(reply.Error);
+                Assert.Equal("secret ada", reply.Result);
+            }
+        }
+
+        [Fact]
+        public void DorneRelServiceClientGetsTheBalanceAsync() {
+            using (var standIn = ServiceStandIn.Start(typeof(DorneRel.Client.WCFService.IService)))
+            using (var done = new ManualResetEvent(false)) {
+                var client = new DorneRel.Client.WCFService.ServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                DorneRel.Client.WCFService.GetBalanceCompletedEventArgs reply = null;
+                client.GetBalanceCompleted += (sender, e) => { reply = e; done.Set(); };
+                client.GetBalanceAsync("<dealer id=\"7\"/>");
+                Assert.True(done.WaitOne(30000));
+                Assert.Null(reply.Error);
+                Assert.Equal("<dealer id=\"7\"/>", reply.Result);
+            }
+        }
+
+        [Fact]
+        public void WCFSystemClientListsTheAttributesAsync() {
+            using (var standIn = ServiceStandIn.Start(typeof(SolbeLia.WCFSystem.WCFSystem)))
+            using (var done = new ManualResetEvent(false)) {
+                var client = new SolbeLia.WCFSystem.WCFSystemClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                SolbeLia.WCFSystem.MAttribute_GetListParamCompletedEventArgs reply = null;
+                client.MAttribute_GetListParamCompleted += (sender, e) => { reply = e; done.Set(); };
+                client.MAttribute_GetListParamAsync(new SolbeLia.WCFSystem.WCFParam { AttributeValue = "colour" });
+                Assert.True(done.WaitOne(30000));
+                Assert.Null(reply.Error);
+                Assert.Empty(reply.Result);
+                Assert.Equal("colour", ((SolbeLia.WCFSystem.WCFParam)standIn.LastRequest[0]).AttributeValue);
+            }
+        }
+
+        [Fact]
+        public void MyDataSourceClientGetsTheEquipmentInfo() {
+            using (var standIn = ServiceStandIn.Start(typeof(DataPublisher.Web.MyDataSource.MyDataSource))) {
+                var client = new DataPublisher.Web.MyDataSource.MyDataSourceClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                var info = client.GetEuipInfo_One("bdz1", "4", "sb7", "jg2");
+                Assert.Equal("bdz1 4 sb7 jg2", info.EquipCode);
+            }
+        }
+    }
+}
