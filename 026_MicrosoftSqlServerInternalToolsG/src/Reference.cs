@@ -23,7 +23,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
         private string ValueField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.VSTSWorkItemType WorkItemTypeField;
+        private Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSWorkItemType WorkItemTypeField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -88,7 +88,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.VSTSWorkItemType WorkItemType {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSWorkItemType WorkItemType {
             get {
                 return this.WorkItemTypeField;
             }
@@ -228,7 +228,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             return base.Channel.GetTemplate(templateType);
         }
         
-        public int[] GetSR(Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.Phase phase) {
+        public int[] GetSR(Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase phase) {
             return base.Channel.GetSR(vehicle, phase);
         }
         
@@ -256,7 +256,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             return base.Channel.GetVehicleName(vehicleAcronym);
         }
         
-        public string GetVstsWorkItemValue(int workItemId, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.VstsWorkItemField wiField) {
+        public string GetVstsWorkItemValue(int workItemId, Microsoft.SqlServer.InternalTools.Garnelor.Server.VstsWorkItemField wiField) {
             return base.Channel.GetVstsWorkItemValue(workItemId, wiField);
         }
         
@@ -264,19 +264,19 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             return base.Channel.GetCommProductVersion(version);
         }
         
-        public string[] GetIterationPathForVehicel(Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.Vehicle vehicle) {
+        public string[] GetIterationPathForVehicel(Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle) {
             return base.Channel.GetIterationPathForVehicel(vehicle);
         }
         
-        public void DeleteBuild(Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.BuildEntity buildEntity) {
+        public void DeleteBuild(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildEntity buildEntity) {
             base.Channel.DeleteBuild(buildEntity);
         }
         
-        public void CreateBuildInfo(Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.BuildEntity buildEntity) {
+        public void CreateBuildInfo(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildEntity buildEntity) {
             base.Channel.CreateBuildInfo(buildEntity);
         }
         
-        public void KickoffBuild(Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.BuildEntity buildEntity, System.Guid[] hotfixes) {
+        public void KickoffBuild(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildEntity buildEntity, System.Guid[] hotfixes) {
             base.Channel.KickoffBuild(buildEntity, hotfixes);
         }
         
@@ -296,7 +296,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             return base.Channel.GetHotfixIds(buildWorkflowGuid);
         }
         
-        public bool UpdateBuildInfo(Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.BuildEntity buildEntity) {
+        public bool UpdateBuildInfo(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildEntity buildEntity) {
             return base.Channel.UpdateBuildInfo(buildEntity);
         }
         
@@ -316,15 +316,15 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             return base.Channel.GetLastBuildStatus(iterationPath);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.GrouperItem[] GetBuilds(Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.Vehicle vehicle) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.GrouperItem[] GetBuilds(Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle) {
             return base.Channel.GetBuilds(vehicle);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.GrouperItem[] GetBuildsWithType(Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ViewType type) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.GrouperItem[] GetBuildsWithType(Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ViewType type) {
             return base.Channel.GetBuildsWithType(vehicle, type);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.BuildEntity[] GetBuildInfos(int itemId) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildEntity[] GetBuildInfos(int itemId) {
             return base.Channel.GetBuildInfos(itemId);
         }
         
@@ -340,7 +340,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             return base.Channel.GetUploadHofixVersion(iterationPath);
         }
         
-        public int[] GetWorkItemsForBuild(System.Guid guid, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.VSTSWorkItemType workitemType) {
+        public int[] GetWorkItemsForBuild(System.Guid guid, Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSWorkItemType workitemType) {
             return base.Channel.GetWorkItemsForBuild(guid, workitemType);
         }
         
@@ -408,11 +408,11 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             base.Channel.InsertSRWorkflow(guid, hotfixID);
         }
         
-        public void AddSRHistory(Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ConcreteOper operation, System.Guid guid, string details, string userAlias) {
+        public void AddSRHistory(Microsoft.SqlServer.InternalTools.Garnelor.Server.ConcreteOper operation, System.Guid guid, string details, string userAlias) {
             base.Channel.AddSRHistory(operation, guid, details, userAlias);
         }
         
-        public void UpdateWorkflowPhase(System.Guid guid, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.Phase destPhase) {
+        public void UpdateWorkflowPhase(System.Guid guid, Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase destPhase) {
             base.Channel.UpdateWorkflowPhase(guid, vehicle, destPhase);
         }
         
@@ -436,19 +436,19 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             return base.Channel.UpdateSchedule(srSchedule);
         }
         
-        public System.Collections.Generic.Dictionary<Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.VSTSWorkItemType, System.Collections.Generic.Dictionary<string, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.VSTSFieldType>> GetFieldMappingOnVSTS() {
+        public System.Collections.Generic.Dictionary<Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSWorkItemType, System.Collections.Generic.Dictionary<string, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.VSTSFieldType>> GetFieldMappingOnVSTS() {
             return base.Channel.GetFieldMappingOnVSTS();
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ActionState[] GetValidationCriteria(Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ConcreteOper operation) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ActionState[] GetValidationCriteria(Microsoft.SqlServer.InternalTools.Garnelor.Server.ConcreteOper operation) {
             return base.Channel.GetValidationCriteria(operation);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.UpdatingCriteria[] GetUpdateCriteria(Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ConcreteOper operation) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.UpdatingCriteria[] GetUpdateCriteria(Microsoft.SqlServer.InternalTools.Garnelor.Server.ConcreteOper operation) {
             return base.Channel.GetUpdateCriteria(operation);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.VSTSCreationTemplate[] GetWorkItemCreationTemplate(Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.VSTSWorkItemType workItemType, string iterationPath) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.VSTSCreationTemplate[] GetWorkItemCreationTemplate(Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSWorkItemType workItemType, string iterationPath) {
             return base.Channel.GetWorkItemCreationTemplate(workItemType, iterationPath);
         }
         
@@ -456,11 +456,11 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             base.Channel.UpdateInterationPath(paths);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ReleaseCriteria[] GetReleaseCriteria(string areaPath, string iterationPath) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.ReleaseCriteria[] GetReleaseCriteria(string areaPath, string iterationPath) {
             return base.Channel.GetReleaseCriteria(areaPath, iterationPath);
         }
         
-        public System.Collections.Generic.Dictionary<string, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ActionVSTSStatus[]> GetVehiclePhaseSubStatus(Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.VSTSWorkItemType workitemType) {
+        public System.Collections.Generic.Dictionary<string, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ActionVSTSStatus[]> GetVehiclePhaseSubStatus(Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSWorkItemType workitemType) {
             return base.Channel.GetVehiclePhaseSubStatus(vehicle, phase, workitemType);
         }
         
@@ -476,15 +476,15 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             base.Channel.RefreshCache(type, values);
         }
         
-        public void AddBuilRelatedWorkItems(System.Guid buildWorkflowGuid, int[] workitemIDs, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.VSTSWorkItemType workitemType) {
+        public void AddBuilRelatedWorkItems(System.Guid buildWorkflowGuid, int[] workitemIDs, Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSWorkItemType workitemType) {
             base.Channel.AddBuilRelatedWorkItems(buildWorkflowGuid, workitemIDs, workitemType);
         }
         
-        public System.DateTime GetPhaseCommitTime(out System.DateTime endTime, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.Phase phase, System.Guid guid) {
+        public System.DateTime GetPhaseCommitTime(out System.DateTime endTime, Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase phase, System.Guid guid) {
             return base.Channel.GetPhaseCommitTime(out endTime, vehicle, phase, guid);
         }
         
-        public System.Collections.Generic.Dictionary<Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.Phase, System.Collections.Generic.Dictionary<string, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ActionVSTSStatus[]>> GetFullPhaseStatus(Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.VSTSWorkItemType workitemType) {
+        public System.Collections.Generic.Dictionary<Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase, System.Collections.Generic.Dictionary<string, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ActionVSTSStatus[]>> GetFullPhaseStatus(Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSWorkItemType workitemType) {
             return base.Channel.GetFullPhaseStatus(workitemType);
         }
         
@@ -504,15 +504,15 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             return base.Channel.GetAurelMails(state);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.Rules GetRules(Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ConcreteOper operation) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.Rules GetRules(Microsoft.SqlServer.InternalTools.Garnelor.Server.ConcreteOper operation) {
             return base.Channel.GetRules(operation);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.MailPageInfo GetMailPageSettings(Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.Action action) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.MailPageInfo GetMailPageSettings(Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.Action action) {
             return base.Channel.GetMailPageSettings(vehicle, phase, action);
         }
         
-        public string[] GetGroupInfoOfHotfixesInPhase(Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.MailGroupType mgType) {
+        public string[] GetGroupInfoOfHotfixesInPhase(Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.MailGroupType mgType) {
             return base.Channel.GetGroupInfoOfHotfixesInPhase(phase, mgType);
         }
         
@@ -528,7 +528,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             return base.Channel.RetrieveRejectionLetterDataForHotfix(hotfixID);
         }
         
-        public int[] GetHotfixesForDelayedInPhase(Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.Phase phase) {
+        public int[] GetHotfixesForDelayedInPhase(Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase phase) {
             return base.Channel.GetHotfixesForDelayedInPhase(phase);
         }
         
@@ -556,19 +556,19 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             return base.Channel.GetBuildStatus(buildNumber);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ReleaseDetail GetReleaseDetail(string iterationPath, string buildNumber, int branchPathId, int tag) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.ReleaseDetail GetReleaseDetail(string iterationPath, string buildNumber, int branchPathId, int tag) {
             return base.Channel.GetReleaseDetail(iterationPath, buildNumber, branchPathId, tag);
         }
         
-        public System.Collections.Generic.Dictionary<int, System.Guid> RetrieveHotfixesInBuilds(Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.BuildIdentityInfo buildIdentify) {
+        public System.Collections.Generic.Dictionary<int, System.Guid> RetrieveHotfixesInBuilds(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildIdentityInfo buildIdentify) {
             return base.Channel.RetrieveHotfixesInBuilds(buildIdentify);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.BuildStatus GetBuildReleaseStatus(Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.BuildIdentityInfo buildIdentify) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.BuildStatus GetBuildReleaseStatus(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildIdentityInfo buildIdentify) {
             return base.Channel.GetBuildReleaseStatus(buildIdentify);
         }
         
-        public System.Guid GetReleaseWorkflowGuid(Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.BuildIdentityInfo buildIdentify) {
+        public System.Guid GetReleaseWorkflowGuid(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildIdentityInfo buildIdentify) {
             return base.Channel.GetReleaseWorkflowGuid(buildIdentify);
         }
         
@@ -584,7 +584,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             base.Channel.UpdateHotfixTestStatusWhenHotfixReactivated(buildWorkflowGuid, hotfixWorkflowGuid);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ServiceState GetState(out string description) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.ServiceState GetState(out string description) {
             return base.Channel.GetState(out description);
         }
         

@@ -22,7 +22,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.HotfixAreaPathChange
                 base(binding, remoteAddress) {
         }
         
-        public void AreaPathChanged(Microsoft.SqlServer.InternalTools.Garnelor.Server.HotfixAreaPathChangedWorkflowSR.AreaPathChangedSRMessage srMessage) {
+        public void AreaPathChanged(Microsoft.SqlServer.InternalTools.Garnelor.Server.AreaPathChangedSRMessage srMessage) {
             base.Channel.AreaPathChanged(srMessage);
         }
     }
@@ -37,6 +37,6 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.HotfixAreaPathChange
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IHotfixAreaPathChangedWorkflow/AreaPathChanged", ReplyAction="http://tempuri.org/IHotfixAreaPathChangedWorkflow/AreaPathChangedResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IHotfixAreaPathChangedWorkflow/AreaPathChangedBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.A" +
             "urel.Server")]
-        void AreaPathChanged(Microsoft.SqlServer.InternalTools.Garnelor.Server.HotfixAreaPathChangedWorkflowSR.AreaPathChangedSRMessage srMessage);
+        void AreaPathChanged(Microsoft.SqlServer.InternalTools.Garnelor.Server.AreaPathChangedSRMessage srMessage);
     }
 }

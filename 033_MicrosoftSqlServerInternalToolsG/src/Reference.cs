@@ -35,7 +35,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.HotfixConfirmRegress
                 base(binding, remoteAddress) {
         }
         
-        public void HotfixConfirmRegression(Microsoft.SqlServer.InternalTools.Garnelor.Server.HotfixConfirmRegressionWorkflowSR.ConfirmRegressionSRMessage crMessage) {
+        public void HotfixConfirmRegression(Microsoft.SqlServer.InternalTools.Garnelor.Server.ConfirmRegressionSRMessage crMessage) {
             base.Channel.HotfixConfirmRegression(crMessage);
         }
     }

@@ -66,7 +66,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.HotfixWorkflowManagi
             base.Channel.PuApprove(srMessage);
         }
         
-        public void PuReject(Microsoft.SqlServer.InternalTools.Garnelor.Server.PuRejectSRMessage srMessage) {
+        public void PuReject(Microsoft.SqlServer.InternalTools.Garnelor.Server.HotfixPuRejectWorkflowSR.PuRejectSRMessage srMessage) {
             base.Channel.PuReject(srMessage);
         }
         

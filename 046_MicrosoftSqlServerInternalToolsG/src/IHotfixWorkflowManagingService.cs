@@ -53,7 +53,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.HotfixWorkflowManagi
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IHotfixPuRejectedWorkflow/PuReject", ReplyAction="http://tempuri.org/IHotfixPuRejectedWorkflow/PuRejectResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IHotfixPuRejectedWorkflow/PuRejectBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aure" +
             "l.Server")]
-        void PuReject(Microsoft.SqlServer.InternalTools.Garnelor.Server.PuRejectSRMessage srMessage);
+        void PuReject(Microsoft.SqlServer.InternalTools.Garnelor.Server.HotfixPuRejectWorkflowSR.PuRejectSRMessage srMessage);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IHotfixPuMoreInfoWorkflow/PuRequestInfo", ReplyAction="http://tempuri.org/IHotfixPuMoreInfoWorkflow/PuRequestInfoResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IHotfixPuMoreInfoWorkflow/PuRequestInfoBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aure" +
