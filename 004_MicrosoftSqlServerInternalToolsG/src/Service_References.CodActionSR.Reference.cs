@@ -112,7 +112,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.AurelUtil.CodActionS
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.OperationFault), Action="http://tempuri.org/IKickOffBuild/KickOffBuildWithRCOperationFaultFault", Name="OperationFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.Server")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.SystemFault), Action="http://tempuri.org/IKickOffBuild/KickOffBuildWithRCSystemFaultFault", Name="SystemFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.S" +
             "erver")]
-        bool KickOffBuildWithRC(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildKickOffAction buildInfo, Microsoft.SqlServer.InternalTools.Garnelor.Server.RCHotfixes[] rcHotfixes, bool nonHotfixBuild);
+        bool KickOffBuildWithRC(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildKickOffAction buildInfo, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.RCHotfixes[] rcHotfixes, bool nonHotfixBuild);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IKickOffBuild/CancelBuildTest", ReplyAction="http://tempuri.org/IKickOffBuild/CancelBuildTestResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.OperationFault), Action="http://tempuri.org/IKickOffBuild/CancelBuildTestOperationFaultFault", Name="OperationFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.Server")]
@@ -124,7 +124,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.AurelUtil.CodActionS
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.SystemFault), Action="http://tempuri.org/IKickOffBuild/AddReleaseCriteriaSystemFaultFault", Name="SystemFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.S" +
             "erver")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.OperationFault), Action="http://tempuri.org/IKickOffBuild/AddReleaseCriteriaOperationFaultFault", Name="OperationFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.Server")]
-        void AddReleaseCriteria(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildIdentityInfo biInfo, Microsoft.SqlServer.InternalTools.Garnelor.Server.RCHotfixes[] rcHotfixes);
+        void AddReleaseCriteria(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildIdentityInfo biInfo, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.RCHotfixes[] rcHotfixes);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IKickOffBuild/RepeatWorkflowActivity", ReplyAction="http://tempuri.org/IKickOffBuild/RepeatWorkflowActivityResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.SystemFault), Action="http://tempuri.org/IKickOffBuild/RepeatWorkflowActivitySystemFaultFault", Name="SystemFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel" +
@@ -204,7 +204,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.AurelUtil.CodActionS
         void ConfirmReassignment(Microsoft.SqlServer.InternalTools.Garnelor.Server.CODReassignConfirmPara para);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServiceCommon/GetState", ReplyAction="http://tempuri.org/IServiceCommon/GetStateResponse")]
-        Microsoft.SqlServer.InternalTools.Garnelor.Server.ServiceState GetState(out string description);
+        Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ServiceState GetState(out string description);
         
         [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/IPcuRelease/NotifyIterationPathRenamed")]
         void NotifyIterationPathRenamed(Microsoft.SqlServer.InternalTools.Garnelor.Server.IterationPathNameInfo ipInfo);
@@ -224,22 +224,22 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.AurelUtil.CodActionS
             ".Server")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.OperationFault), Action="http://tempuri.org/IPcuRelease/CreateBuildScheduleOperationFaultFault", Name="OperationFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel" +
             ".Server")]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.OneTimeRecurrencePattern))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.WeeklyRecurrencePattern))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.MonthlyRecurrencePattern))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.MonthlyDayOfWeekRecurrencePattern))]
-        System.Guid CreateBuildSchedule(System.Guid releaseId, Microsoft.SqlServer.InternalTools.Garnelor.Server.PcuBuildScheduleInfo buildScheduleInfo, Microsoft.SqlServer.InternalTools.Garnelor.Server.ReleaseCriteria[] rcMappings);
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.OneTimeRecurrencePattern))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.WeeklyRecurrencePattern))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.MonthlyRecurrencePattern))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.MonthlyDayOfWeekRecurrencePattern))]
+        System.Guid CreateBuildSchedule(System.Guid releaseId, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.PcuBuildScheduleInfo buildScheduleInfo, Microsoft.SqlServer.InternalTools.Garnelor.Server.ReleaseCriteria[] rcMappings);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPcuRelease/UpdateBuildSchedule", ReplyAction="http://tempuri.org/IPcuRelease/UpdateBuildScheduleResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.SystemFault), Action="http://tempuri.org/IPcuRelease/UpdateBuildScheduleSystemFaultFault", Name="SystemFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel" +
             ".Server")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.OperationFault), Action="http://tempuri.org/IPcuRelease/UpdateBuildScheduleOperationFaultFault", Name="OperationFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel" +
             ".Server")]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.OneTimeRecurrencePattern))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.WeeklyRecurrencePattern))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.MonthlyRecurrencePattern))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.MonthlyDayOfWeekRecurrencePattern))]
-        void UpdateBuildSchedule(System.Guid releaseId, Microsoft.SqlServer.InternalTools.Garnelor.Server.PcuBuildScheduleInfo buildScheduleInfo, Microsoft.SqlServer.InternalTools.Garnelor.Server.ReleaseCriteria[] rcMappings);
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.OneTimeRecurrencePattern))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.WeeklyRecurrencePattern))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.MonthlyRecurrencePattern))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.MonthlyDayOfWeekRecurrencePattern))]
+        void UpdateBuildSchedule(System.Guid releaseId, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.PcuBuildScheduleInfo buildScheduleInfo, Microsoft.SqlServer.InternalTools.Garnelor.Server.ReleaseCriteria[] rcMappings);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPcuRelease/DeleteBuildSchedule", ReplyAction="http://tempuri.org/IPcuRelease/DeleteBuildScheduleResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.SystemFault), Action="http://tempuri.org/IPcuRelease/DeleteBuildScheduleSystemFaultFault", Name="SystemFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel" +

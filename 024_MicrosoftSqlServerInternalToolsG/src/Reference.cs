@@ -1,4 +1,7 @@
 namespace Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService {
+    using ProductGroup = Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ProductGroup;
+    using CriterionWorkItemInfo = Microsoft.SqlServer.InternalTools.Garnelor.Server.CriterionWorkItemInfo;
+    using Vehicle = Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1275,6 +1278,9 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService {
 
 }
 namespace Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService {
+    using PcuProductReleaseInfo = Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.PcuProductReleaseInfo;
+    using ProductReleaseStatus = Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ProductReleaseStatus;
+    using Vehicle = Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle;
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(PcuProductReleaseInfo))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
 
@@ -1688,6 +1694,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService {
 
 }
 namespace Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService {
+    using PcuProductReleaseInfo = Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.PcuProductReleaseInfo;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]

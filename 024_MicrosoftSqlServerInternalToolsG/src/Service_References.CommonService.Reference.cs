@@ -4,7 +4,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="MonthlyRecurrencePattern", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aur" +
         "el.Server")]
-    public class MonthlyRecurrencePattern : Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.RecurrencePattern {
+    public class MonthlyRecurrencePattern : Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.RecurrencePattern {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int DayOfMonthField;
@@ -48,7 +48,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService {
                 base(binding, remoteAddress) {
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.ServiceState GetState(out string description) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ServiceState GetState(out string description) {
             return base.Channel.GetState(out description);
         }
         
@@ -56,7 +56,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService {
             return base.Channel.GetSeTirageHotfixesWithInvalidIP();
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.HotfixProductReleaseInfo[] GetBuildReadyHotfixProductReleases(Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.ProductGroup productGroup) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.HotfixProductReleaseInfo[] GetBuildReadyHotfixProductReleases(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ProductGroup productGroup) {
             return base.Channel.GetBuildReadyHotfixProductReleases(productGroup);
         }
         
@@ -64,15 +64,15 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService {
             return base.Channel.GetBuildReadyHotfixes(iterationPathNodeID);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.HotfixBuildEntity[] GetHotfixBuildEntityByPhase(Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.ProductGroup productGroup) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.HotfixBuildEntity[] GetHotfixBuildEntityByPhase(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ProductGroup productGroup) {
             return base.Channel.GetHotfixBuildEntityByPhase(phase, productGroup);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.UxHotfixEntity[] GetHotfixesInBuild(Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildIdentityInfo biInfo) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.UxHotfixEntity[] GetHotfixesInBuild(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildIdentityInfo biInfo) {
             return base.Channel.GetHotfixesInBuild(biInfo);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.TestCriterionEntity[] GetHotfixTestCriterion(Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildIdentityInfo biInfo) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.TestCriterionEntity[] GetHotfixTestCriterion(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildIdentityInfo biInfo) {
             return base.Channel.GetHotfixTestCriterion(biInfo);
         }
         
@@ -80,11 +80,11 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService {
             return base.Channel.GetHotfixIterationPathLogs(iterationPath);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.WorkflowActivityInfo[] GetBuildReuqestActivityInfos(System.Guid buildWorkflowGuid, Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.WorkflowProcessType processType) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.WorkflowActivityInfo[] GetBuildReuqestActivityInfos(System.Guid buildWorkflowGuid, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.WorkflowProcessType processType) {
             return base.Channel.GetBuildReuqestActivityInfos(buildWorkflowGuid, processType);
         }
         
-        public void ValidateChangeBuildNumber(Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildIdentityInfo biInfo, string newBuildNumber) {
+        public void ValidateChangeBuildNumber(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildIdentityInfo biInfo, string newBuildNumber) {
             base.Channel.ValidateChangeBuildNumber(biInfo, newBuildNumber);
         }
         
@@ -92,15 +92,15 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService {
             return base.Channel.GetLastIterationPathDataChangedDate();
         }
         
-        public System.DateTime CalculateTestSignoffDate(Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.Vehicle vehicle) {
+        public System.DateTime CalculateTestSignoffDate(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle) {
             return base.Channel.CalculateTestSignoffDate(vehicle);
         }
         
-        public System.DateTime RecalculateTestSignoffDate(System.Guid buildWorkflowGuid, Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.Vehicle vehicle) {
+        public System.DateTime RecalculateTestSignoffDate(System.Guid buildWorkflowGuid, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle) {
             return base.Channel.RecalculateTestSignoffDate(buildWorkflowGuid, vehicle);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.ReleaseCriteria[] GetAllReleaseCriteria(int iterationPathNodeID) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.ReleaseCriteria[] GetAllReleaseCriteria(int iterationPathNodeID) {
             return base.Channel.GetAllReleaseCriteria(iterationPathNodeID);
         }
         
@@ -124,7 +124,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService {
             return base.Channel.GetPcuReleaseDetails(iterationPathNodeID, buildNumber);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.ReleaseCriteria[] GetReleaseCriteriaInBuildSchedule(System.Guid buildScheduleId) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.ReleaseCriteria[] GetReleaseCriteriaInBuildSchedule(System.Guid buildScheduleId) {
             return base.Channel.GetReleaseCriteriaInBuildSchedule(buildScheduleId);
         }
         
@@ -164,11 +164,11 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService {
             return base.Channel.GetBuildConfigurationByIterationPath(iterationPathNodeID);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.PcuBuildInfo[] GetPGMBuilds(Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.ProductGroup productGroup) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.PcuBuildInfo[] GetPGMBuilds(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ProductGroup productGroup) {
             return base.Channel.GetPGMBuilds(phase, vehicle, productGroup);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.PcuProductReleaseInfo[] GetPGMReleases(Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.ProductGroup productGroup) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.PcuProductReleaseInfo[] GetPGMReleases(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ProductGroup productGroup) {
             return base.Channel.GetPGMReleases(vehicle, productGroup);
         }
         
@@ -208,7 +208,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService {
             return base.Channel.GetSingleIterationPathBasedData(iterationPathNodeID);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.UxHotfixEntity[] GetHotfixes(Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.ProductGroup productGroup) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.UxHotfixEntity[] GetHotfixes(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ProductGroup productGroup) {
             return base.Channel.GetHotfixes(phase, productGroup);
         }
         
@@ -240,7 +240,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService {
             return base.Channel.ExistActiveBuild(iterationPathNodeID);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.SdFileInfo[] Validate(int iterationPathNodeID, int[] hotfixes) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.SdFileInfo[] Validate(int iterationPathNodeID, int[] hotfixes) {
             return base.Channel.Validate(iterationPathNodeID, hotfixes);
         }
         
@@ -248,11 +248,11 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService {
             return base.Channel.GetKBNumber(hotfixes);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.ReleaseDetail GetReleaseDetails(int iterationPathNodeID, string buildNumber, bool bRelease) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ReleaseDetail GetReleaseDetails(int iterationPathNodeID, string buildNumber, bool bRelease) {
             return base.Channel.GetReleaseDetails(iterationPathNodeID, buildNumber, bRelease);
         }
         
-        public string GetWorkItemFieldValue(int workItemID, Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.VstsWorkItemField wiField) {
+        public string GetWorkItemFieldValue(int workItemID, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.VstsWorkItemField wiField) {
             return base.Channel.GetWorkItemFieldValue(workItemID, wiField);
         }
         
@@ -268,11 +268,11 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService {
             return base.Channel.GetObsoleteBuilds(iterationPathNodeID, buildNumber);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.RCHotfixes[] GetHotfixReleaseCriteria(int[] hotfixes) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.RCHotfixes[] GetHotfixReleaseCriteria(int[] hotfixes) {
             return base.Channel.GetHotfixReleaseCriteria(hotfixes);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.RCHotfixes[] GetAllHotfixReleaseCriteria(string iterationPath) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.RCHotfixes[] GetAllHotfixReleaseCriteria(string iterationPath) {
             return base.Channel.GetAllHotfixReleaseCriteria(iterationPath);
         }
         
@@ -292,7 +292,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService {
             return base.Channel.GetCUKBA(iterationPathNodeID);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.CheckpointEntity[] GetCheckPoints(int iterationPathNodeID) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.CheckpointEntity[] GetCheckPoints(int iterationPathNodeID) {
             return base.Channel.GetCheckPoints(iterationPathNodeID);
         }
         
@@ -300,11 +300,11 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService {
             return base.Channel.GetSupportedIterationPath();
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.ReleasePackage[] GetReleasePackages(int iterationPathNodeID, string buildNumber) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ReleasePackage[] GetReleasePackages(int iterationPathNodeID, string buildNumber) {
             return base.Channel.GetReleasePackages(iterationPathNodeID, buildNumber);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildScheduleInfo GetBuildSchedule(int iterationPathNodeID, string buildNumber) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.BuildScheduleInfo GetBuildSchedule(int iterationPathNodeID, string buildNumber) {
             return base.Channel.GetBuildSchedule(iterationPathNodeID, buildNumber);
         }
         
@@ -312,11 +312,11 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService {
             return base.Channel.GetHotfixSchedule(hotfixId);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.PcuProductReleaseInfo[] GetPcuReleases() {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.PcuProductReleaseInfo[] GetPcuReleases() {
             return base.Channel.GetPcuReleases();
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.PcuBuildScheduleInfo[] GetBuildSchedules(System.Guid releaseGuid) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.PcuBuildScheduleInfo[] GetBuildSchedules(System.Guid releaseGuid) {
             return base.Channel.GetBuildSchedules(releaseGuid);
         }
         

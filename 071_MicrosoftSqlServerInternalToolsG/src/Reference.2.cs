@@ -29,35 +29,35 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Client.Services {
             return base.Channel.GetState(out description);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.HotfixProductReleaseInfo[] GetBuildReadyHotfixProductReleases(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ProductGroup productGroup) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.HotfixProductReleaseInfo[] GetBuildReadyHotfixProductReleases(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ProductGroup productGroup) {
             return base.Channel.GetBuildReadyHotfixProductReleases(productGroup);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.UxHotfixEntity[] GetBuildReadyHotfixes(int iterationPathNodeID) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.UxHotfixEntity[] GetBuildReadyHotfixes(int iterationPathNodeID) {
             return base.Channel.GetBuildReadyHotfixes(iterationPathNodeID);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.HotfixBuildEntity[] GetHotfixBuildEntityByPhase(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ProductGroup productGroup) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.HotfixBuildEntity[] GetHotfixBuildEntityByPhase(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ProductGroup productGroup) {
             return base.Channel.GetHotfixBuildEntityByPhase(phase, productGroup);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.UxHotfixEntity[] GetHotfixesInBuild(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.BuildIdentityInfo biInfo) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.UxHotfixEntity[] GetHotfixesInBuild(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildIdentityInfo biInfo) {
             return base.Channel.GetHotfixesInBuild(biInfo);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.TestCriterionEntity[] GetHotfixTestCriterion(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.BuildIdentityInfo biInfo) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.TestCriterionEntity[] GetHotfixTestCriterion(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildIdentityInfo biInfo) {
             return base.Channel.GetHotfixTestCriterion(biInfo);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.LogEntity[] GetHotfixIterationPathLogs(string iterationPath) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.LogEntity[] GetHotfixIterationPathLogs(string iterationPath) {
             return base.Channel.GetHotfixIterationPathLogs(iterationPath);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.WorkflowActivityInfo[] GetBuildReuqestActivityInfos(System.Guid buildWorkflowGuid, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.WorkflowProcessType processType) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.WorkflowActivityInfo[] GetBuildReuqestActivityInfos(System.Guid buildWorkflowGuid, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.WorkflowProcessType processType) {
             return base.Channel.GetBuildReuqestActivityInfos(buildWorkflowGuid, processType);
         }
         
-        public void ValidateChangeBuildNumber(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.BuildIdentityInfo biInfo, string newBuildNumber) {
+        public void ValidateChangeBuildNumber(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildIdentityInfo biInfo, string newBuildNumber) {
             base.Channel.ValidateChangeBuildNumber(biInfo, newBuildNumber);
         }
         
@@ -65,47 +65,47 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Client.Services {
             return base.Channel.GetLastIterationPathDataChangedDate();
         }
 
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.LogEntity[] GetPcuReleaseLogs(System.Guid releaseGuid) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.LogEntity[] GetPcuReleaseLogs(System.Guid releaseGuid) {
             return base.Channel.GetPcuReleaseLogs(releaseGuid);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ReleaseCriteria[] GetAllReleaseCriteria(int iterationPathNodeID) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.ReleaseCriteria[] GetAllReleaseCriteria(int iterationPathNodeID) {
             return base.Channel.GetAllReleaseCriteria(iterationPathNodeID);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.PcuTestCriterionInfo[] GetBuildTestCriteria(int iterationPathNodeID, string buildNumber) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.PcuTestCriterionInfo[] GetBuildTestCriteria(int iterationPathNodeID, string buildNumber) {
             return base.Channel.GetBuildTestCriteria(iterationPathNodeID, buildNumber);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.DefectInfo[] GetDefects(int[] workitemIds) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.DefectInfo[] GetDefects(int[] workitemIds) {
             return base.Channel.GetDefects(workitemIds);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.DefectInfo[] GetDefectsInRelease(int iterationPathNodeID) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.DefectInfo[] GetDefectsInRelease(int iterationPathNodeID) {
             return base.Channel.GetDefectsInRelease(iterationPathNodeID);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.DefectInfo[] GetDefectsInBuild(int iterationPathNodeID, string buildNumber) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.DefectInfo[] GetDefectsInBuild(int iterationPathNodeID, string buildNumber) {
             return base.Channel.GetDefectsInBuild(iterationPathNodeID, buildNumber);
         }
 
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.PcuReleaseDetails GetPcuReleaseDetails(int iterationPathNodeID, string buildNumber) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.PcuReleaseDetails GetPcuReleaseDetails(int iterationPathNodeID, string buildNumber) {
             return base.Channel.GetPcuReleaseDetails(iterationPathNodeID, buildNumber);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ReleaseCriteria[] GetReleaseCriteriaInBuildSchedule(System.Guid buildScheduleId) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.ReleaseCriteria[] GetReleaseCriteriaInBuildSchedule(System.Guid buildScheduleId) {
             return base.Channel.GetReleaseCriteriaInBuildSchedule(buildScheduleId);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.PcuReleasePackage[] PcuGetReleasePackages(int iterationPathNodeID, string buildNumber, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ReleaseLanguage[] selectedLanguages, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ReleasePlatform[] selectedPlatforms) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.PcuReleasePackage[] PcuGetReleasePackages(int iterationPathNodeID, string buildNumber, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ReleaseLanguage[] selectedLanguages, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ReleasePlatform[] selectedPlatforms) {
             return base.Channel.PcuGetReleasePackages(iterationPathNodeID, buildNumber, selectedLanguages, selectedPlatforms);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.PcuReleasePackage[] PcuGetSelectedReleasePackages(int iterationPathNodeID, string buildNumber) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.PcuReleasePackage[] PcuGetSelectedReleasePackages(int iterationPathNodeID, string buildNumber) {
             return base.Channel.PcuGetSelectedReleasePackages(iterationPathNodeID, buildNumber);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ReleaseDistribution[] PcuGetReleaseDistributions(int iterationPathNodeID, string buildNumber) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.ReleaseDistribution[] PcuGetReleaseDistributions(int iterationPathNodeID, string buildNumber) {
             return base.Channel.PcuGetReleaseDistributions(iterationPathNodeID, buildNumber);
         }
         
@@ -113,27 +113,27 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Client.Services {
             return base.Channel.GetSDBranchNames(iterationPathNodeID);
         }
 
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.DefectInfoWithIssueLevel[] GetDefectsNotClosedUnderLowerMileStones(int iterationNodeId, bool includeCurrentMileStone) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.DefectInfoWithIssueLevel[] GetDefectsNotClosedUnderLowerMileStones(int iterationNodeId, bool includeCurrentMileStone) {
             return base.Channel.GetDefectsNotClosedUnderLowerMileStones(iterationNodeId, includeCurrentMileStone);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.PcuCriterionInfoWithIssueLevel[] GetCriteriaNotPassedUnderLowerMileStones(int iterationNodeId, bool includeCurrentMileStone) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.PcuCriterionInfoWithIssueLevel[] GetCriteriaNotPassedUnderLowerMileStones(int iterationNodeId, bool includeCurrentMileStone) {
             return base.Channel.GetCriteriaNotPassedUnderLowerMileStones(iterationNodeId, includeCurrentMileStone);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.AurelTimeZoneInfo GetHostTimeZone() {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.AurelTimeZoneInfo GetHostTimeZone() {
             return base.Channel.GetHostTimeZone();
         }
 
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.HotfixScheduleInfo[] GetHotfixBatchSchedule(int[] hotfixID) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.HotfixScheduleInfo[] GetHotfixBatchSchedule(int[] hotfixID) {
             return base.Channel.GetHotfixBatchSchedule(hotfixID);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.BuildConfiguration[] GetBuildConfigurationByIterationPath(int iterationPathNodeID) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildConfiguration[] GetBuildConfigurationByIterationPath(int iterationPathNodeID) {
             return base.Channel.GetBuildConfigurationByIterationPath(iterationPathNodeID);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.PcuBuildInfo[] GetPGMBuilds(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ProductGroup productGroup) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.PcuBuildInfo[] GetPGMBuilds(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ProductGroup productGroup) {
             return base.Channel.GetPGMBuilds(phase, vehicle, productGroup);
         }
         
@@ -141,39 +141,39 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Client.Services {
             return base.Channel.GetPGMReleases(vehicle, productGroup);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.LogEntity[] GetPGMReleaseLogs(System.Guid releaseGuid) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.LogEntity[] GetPGMReleaseLogs(System.Guid releaseGuid) {
             return base.Channel.GetPGMReleaseLogs(releaseGuid);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ReleaseDistribution[] GetPGMReleaseDistributions(int iterationPathNodeID, string buildNumber) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.ReleaseDistribution[] GetPGMReleaseDistributions(int iterationPathNodeID, string buildNumber) {
             return base.Channel.GetPGMReleaseDistributions(iterationPathNodeID, buildNumber);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.PcuReleaseDetails GetPGMReleaseDetails(int iterationPathNodeID, string buildNumber) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.PcuReleaseDetails GetPGMReleaseDetails(int iterationPathNodeID, string buildNumber) {
             return base.Channel.GetPGMReleaseDetails(iterationPathNodeID, buildNumber);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.PcuReleasePackage[] GetPGMReleasePackages(int iterationPathNodeID, string buildNumber, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ReleaseLanguage[] selectedLanguages, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ReleasePlatform[] selectedPlatforms) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.PcuReleasePackage[] GetPGMReleasePackages(int iterationPathNodeID, string buildNumber, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ReleaseLanguage[] selectedLanguages, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ReleasePlatform[] selectedPlatforms) {
             return base.Channel.GetPGMReleasePackages(iterationPathNodeID, buildNumber, selectedLanguages, selectedPlatforms);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.PcuReleasePackage[] GetPGMSelectedReleasePackages(int iterationPathNodeID, string buildNumber) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.PcuReleasePackage[] GetPGMSelectedReleasePackages(int iterationPathNodeID, string buildNumber) {
             return base.Channel.GetPGMSelectedReleasePackages(iterationPathNodeID, buildNumber);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.IterationPathBasedData[] GetIterationPathBasedData() {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.IterationPathBasedData[] GetIterationPathBasedData() {
             return base.Channel.GetIterationPathBasedData();
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.IterationPathBasedData GetSingleIterationPathBasedData(int iterationPathNodeID) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.IterationPathBasedData GetSingleIterationPathBasedData(int iterationPathNodeID) {
             return base.Channel.GetSingleIterationPathBasedData(iterationPathNodeID);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.UxHotfixEntity[] GetHotfixes(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ProductGroup productGroup) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.UxHotfixEntity[] GetHotfixes(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ProductGroup productGroup) {
             return base.Channel.GetHotfixes(phase, productGroup);
         }
 
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.UxHotfixEntity[] GetSeTirageHotfixesWithInvalidIP() {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.UxHotfixEntity[] GetSeTirageHotfixesWithInvalidIP() {
             return base.Channel.GetSeTirageHotfixesWithInvalidIP();
         }
         
@@ -181,7 +181,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Client.Services {
             return base.Channel.GetRejectReason();
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.BuildNumberConfig GetBuildNumberVal(int iterationPathNodeID) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildNumberConfig GetBuildNumberVal(int iterationPathNodeID) {
             return base.Channel.GetBuildNumberVal(iterationPathNodeID);
         }
         
@@ -189,7 +189,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Client.Services {
             return base.Channel.IsBuildNumberUsed(iterationPathNodeID, buildNumber);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ReassignIterationPathInfo[] GetReassignableIterationPath(string currentIterationPath) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.ReassignIterationPathInfo[] GetReassignableIterationPath(string currentIterationPath) {
             return base.Channel.GetReassignableIterationPath(currentIterationPath);
         }
         
@@ -249,11 +249,11 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Client.Services {
             return base.Channel.GetBuildableHotfixes(iterationPathNodeID);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.LogEntity[] GetHotfixLog(int hotfixID) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.LogEntity[] GetHotfixLog(int hotfixID) {
             return base.Channel.GetHotfixLog(hotfixID);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.LogEntity[] GetBuildLog(string buildNumber, int iterationPathNodeID) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.LogEntity[] GetBuildLog(string buildNumber, int iterationPathNodeID) {
             return base.Channel.GetBuildLog(buildNumber, iterationPathNodeID);
         }
         
@@ -277,7 +277,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Client.Services {
             return base.Channel.GetBuildSchedule(iterationPathNodeID, buildNumber);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.HotfixScheduleInfo GetHotfixSchedule(int hotfixId) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.HotfixScheduleInfo GetHotfixSchedule(int hotfixId) {
             return base.Channel.GetHotfixSchedule(hotfixId);
         }
 

@@ -1,6 +1,8 @@
 namespace Microsoft.SqlServer.InternalTools.Garnelor.Client.Services {
     using System.Runtime.Serialization;
     using System;
+    using CriterionWorkItemInfo = Microsoft.SqlServer.InternalTools.Garnelor.Server.CriterionWorkItemInfo;
+    using ReleaseWorkItemInfo = Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.ReleaseWorkItemInfo;
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -315,7 +315,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Client.Services {
         private int[] HotfixesField;
         
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ReleaseCriteria RCField;
+        private Microsoft.SqlServer.InternalTools.Garnelor.Server.ReleaseCriteria RCField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -341,7 +341,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Client.Services {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ReleaseCriteria RC {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.ReleaseCriteria RC {
             get {
                 return this.RCField;
             }

@@ -1,0 +1,28 @@
+namespace Microsoft.SqlServer.InternalTools.Garnelor.Server {
+    
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.Server")]
+    [System.SerializableAttribute()]
+    public partial class BaseFault : object {
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="CheckPointMonitoringInfo", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.Server")]
+    [System.SerializableAttribute()]
+    public partial class CheckPointMonitoringInfo : WorkItemMonitoringInfo {
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="CriterionMonitoringInfo", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.Server")]
+    [System.SerializableAttribute()]
+    public partial class CriterionMonitoringInfo : WorkItemMonitoringInfo {
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="DefectMonitoringInfo", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.Server")]
+    [System.SerializableAttribute()]
+    public partial class DefectMonitoringInfo : WorkItemMonitoringInfo {
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ReleaseMonitoringInfo", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.Server")]
+    [System.SerializableAttribute()]
+    public partial class ReleaseMonitoringInfo : WorkItemMonitoringInfo {
+    }
+}

@@ -1,0 +1,33 @@
+namespace Microsoft.SqlServer.InternalTools.Garnelor.Server {
+    
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="SRMessage", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.Server.Workflow.SR")]
+    [System.SerializableAttribute()]
+    public partial class SRMessage : object {
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="StartSRMessage", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.Server.Workflow.SR")]
+    [System.SerializableAttribute()]
+    public partial class StartSRMessage : object {
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ApproveSRMessage", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.Server.Workflow.SR")]
+    [System.SerializableAttribute()]
+    public partial class ApproveSRMessage : object {
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="MoreInfoSRMessage", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.Server.Workflow.SR")]
+    [System.SerializableAttribute()]
+    public partial class MoreInfoSRMessage : object {
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ProposeReassignSRMessage", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.Server.Workflow.SR")]
+    [System.SerializableAttribute()]
+    public partial class ProposeReassignSRMessage : object {
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="RejectSRMessage", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.Server.Workflow.SR")]
+    [System.SerializableAttribute()]
+    public partial class RejectSRMessage : object {
+    }
+}
