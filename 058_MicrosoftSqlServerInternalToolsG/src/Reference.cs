@@ -151,21 +151,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.MSE {
 namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.Properties {
     
     
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "9.0.0.0")]
-    internal sealed class Settings : global::System.Configuration.ApplicationSettingsBase {
-        
-        /// <summary>
-        /// Synchronized wraps the instance so reads and saves from several threads are serialized.
-        /// Every caller shares this one instance through Default.
-        /// </summary>
-        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
-        
-        public static Settings Default {
-            get {
-                return defaultInstance;
-            }
-        }
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
         
         /// <summary>
         /// Application-scoped, so there is no setter and the value cannot be changed at run time.
