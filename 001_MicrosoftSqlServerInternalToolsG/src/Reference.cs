@@ -74,7 +74,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.WorkflowManagement.M
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPcuCommonInterface/AddReleaseCriteria", ReplyAction="http://tempuri.org/IPcuCommonInterface/AddReleaseCriteriaResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IPcuCommonInterface/AddReleaseCriteriaBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools." +
             "Aurel.Server")]
-        void AddReleaseCriteria(Microsoft.SqlServer.InternalTools.Garnelor.Server.WorkflowManagement.MainlineTestMonitoringWorkflowSR.PcuBuildReleaseCriteriaMessage rcMessage);
+        void AddReleaseCriteria(Microsoft.SqlServer.InternalTools.Garnelor.Server.PcuBuildReleaseCriteriaMessage rcMessage);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPcuCommonInterface/WorkItemAdded", ReplyAction="http://tempuri.org/IPcuCommonInterface/WorkItemAddedResponse")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.CheckPointMonitoringInfo))]
@@ -83,7 +83,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.WorkflowManagement.M
             "Aurel.Server")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.ReleaseMonitoringInfo))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.DefectMonitoringInfo))]
-        void WorkItemAdded(Microsoft.SqlServer.InternalTools.Garnelor.Server.WorkflowManagement.MainlineTestMonitoringWorkflowSR.PcuWorkItemDetectedMessage addedWiMessage);
+        void WorkItemAdded(Microsoft.SqlServer.InternalTools.Garnelor.Server.PcuWorkItemDetectedMessage addedWiMessage);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPcuCommonInterface/WorkItemChanged", ReplyAction="http://tempuri.org/IPcuCommonInterface/WorkItemChangedResponse")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.DefectMonitoringInfo))]
@@ -92,7 +92,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.WorkflowManagement.M
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IPcuCommonInterface/WorkItemChangedBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools." +
             "Aurel.Server")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.CriterionMonitoringInfo))]
-        void WorkItemChanged(Microsoft.SqlServer.InternalTools.Garnelor.Server.WorkflowManagement.MainlineTestMonitoringWorkflowSR.PcuWorkItemDetectedMessage changedWiMessage);
+        void WorkItemChanged(Microsoft.SqlServer.InternalTools.Garnelor.Server.PcuWorkItemDetectedMessage changedWiMessage);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPcuCommonInterface/WorkItemRemoved", ReplyAction="http://tempuri.org/IPcuCommonInterface/WorkItemRemovedResponse")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.ReleaseMonitoringInfo))]
@@ -101,7 +101,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.WorkflowManagement.M
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IPcuCommonInterface/WorkItemRemovedBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools." +
             "Aurel.Server")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.DefectMonitoringInfo))]
-        void WorkItemRemoved(Microsoft.SqlServer.InternalTools.Garnelor.Server.WorkflowManagement.MainlineTestMonitoringWorkflowSR.PcuWorkItemDetectedMessage removedWiMessage);
+        void WorkItemRemoved(Microsoft.SqlServer.InternalTools.Garnelor.Server.PcuWorkItemDetectedMessage removedWiMessage);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPcuCommonInterface/ObsoleteBuild", ReplyAction="http://tempuri.org/IPcuCommonInterface/ObsoleteBuildResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IPcuCommonInterface/ObsoleteBuildBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools." +
@@ -126,11 +126,11 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.WorkflowManagement.M
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPcuTestMonitoringWorkflow/CancelBuildTesting", ReplyAction="http://tempuri.org/IPcuTestMonitoringWorkflow/CancelBuildTestingResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IPcuTestMonitoringWorkflow/CancelBuildTestingBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools." +
             "Aurel.Server")]
-        void CancelBuildTesting(Microsoft.SqlServer.InternalTools.Garnelor.Server.WorkflowManagement.MainlineTestMonitoringWorkflowSR.CancelBuildTestMessage cbMessage);
+        void CancelBuildTesting(Microsoft.SqlServer.InternalTools.Garnelor.Server.CancelBuildTestMessage cbMessage);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPcuTestMonitoringWorkflow/BuildTestSignOffOverride", ReplyAction="http://tempuri.org/IPcuTestMonitoringWorkflow/BuildTestSignOffOverrideResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IPcuTestMonitoringWorkflow/BuildTestSignOffOverrideBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools." +
             "Aurel.Server")]
-        void BuildTestSignOffOverride(Microsoft.SqlServer.InternalTools.Garnelor.Server.WorkflowManagement.MainlineTestMonitoringWorkflowSR.TestSignOffOverrideMessage soMessage);
+        void BuildTestSignOffOverride(Microsoft.SqlServer.InternalTools.Garnelor.Server.TestSignOffOverrideMessage soMessage);
     }
 }

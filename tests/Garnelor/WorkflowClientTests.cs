@@ -1,0 +1,26 @@
+using System;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using BackEnd.Stubs;
+using Xunit;
+using Server = Microsoft.SqlServer.InternalTools.Garnelor.Server;
+
+namespace BackEnd.Tests.Garnelor {
+
+    public class WorkflowClientTests {
+
+        /// <summary>Calls the stand-in of the contract through a client and returns the request values it got.</summary>
+        static object[] Request<TContract>(Action<Binding, EndpointAddress> call) {
+            using (var standIn = ServiceStandIn.Start(typeof(TContract))) {
+                call(standIn.Binding, new EndpointAddress(standIn.Address));
+                return standIn.LastRequest;
+            }
+        }
+
+        [Fact]
+        public void MainlineTestMonitoringWorkflowObsoletesTheBuildOfTheOwner() {
+            Assert.Equal(new object[] { "ada" }, Request<Server.WorkflowManagement.MainlineTestMonitoringWorkflowSR.IMainlineTestMonitoringWorkflow>(
+                (binding, address) => new Server.WorkflowManagement.MainlineTestMonitoringWorkflowSR.MainlineTestMonitoringWorkflowClient(binding, address).ObsoleteBuild("ada")));
+        }
+    }
+}
