@@ -22,5 +22,11 @@ namespace BackEnd.Tests.Garnelor {
             Assert.Equal(new object[] { "ada" }, Request<Server.WorkflowManagement.MainlineTestMonitoringWorkflowSR.IMainlineTestMonitoringWorkflow>(
                 (binding, address) => new Server.WorkflowManagement.MainlineTestMonitoringWorkflowSR.MainlineTestMonitoringWorkflowClient(binding, address).ObsoleteBuild("ada")));
         }
+
+        [Fact]
+        public void GdrBuildRequestWorkflowSendsTheBuildRequest() {
+            Assert.IsType<Server.PcuBuildRequestMessage>(Request<Server.GdrBuildRequestWorkflowSR.IGdrBuildRequestWorkflow>(
+                (binding, address) => new Server.GdrBuildRequestWorkflowSR.GdrBuildRequestWorkflowClient(binding, address).BuildRequest(new Server.PcuBuildRequestMessage()))[0]);
+        }
     }
 }
