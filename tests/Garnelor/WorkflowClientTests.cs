@@ -28,5 +28,11 @@ namespace BackEnd.Tests.Garnelor {
             Assert.IsType<Server.PcuBuildRequestMessage>(Request<Server.GdrBuildRequestWorkflowSR.IGdrBuildRequestWorkflow>(
                 (binding, address) => new Server.GdrBuildRequestWorkflowSR.GdrBuildRequestWorkflowClient(binding, address).BuildRequest(new Server.PcuBuildRequestMessage()))[0]);
         }
+
+        [Fact]
+        public void GdrMiscWorkflowRefreshesTheSignOffLevelOfTheIterationNode() {
+            Assert.Equal(new object[] { 42 }, Request<Server.GdrMiscWorkflowSR.IGdrMiscWorkflow>(
+                (binding, address) => new Server.GdrMiscWorkflowSR.GdrMiscWorkflowClient(binding, address).RefreshBuildSignOffLevel(42)));
+        }
     }
 }
