@@ -34,5 +34,11 @@ namespace BackEnd.Tests.Garnelor {
             Assert.Equal(new object[] { 42 }, Request<Server.GdrMiscWorkflowSR.IGdrMiscWorkflow>(
                 (binding, address) => new Server.GdrMiscWorkflowSR.GdrMiscWorkflowClient(binding, address).RefreshBuildSignOffLevel(42)));
         }
+
+        [Fact]
+        public void BuildMonitoringWorkflowSendsTheBuildChange() {
+            Assert.IsType<Server.BuildMonitorMessage>(Request<Server.BuildMonitoringWorkflowSR.IBuildMonitoringWorkflow>(
+                (binding, address) => new Server.BuildMonitoringWorkflowSR.BuildMonitoringWorkflowClient(binding, address).NotifyBuildChangeArrived(new Server.BuildMonitorMessage()))[0]);
+        }
     }
 }
