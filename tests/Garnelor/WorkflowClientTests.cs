@@ -40,5 +40,13 @@ namespace BackEnd.Tests.Garnelor {
             Assert.IsType<Server.BuildMonitorMessage>(Request<Server.BuildMonitoringWorkflowSR.IBuildMonitoringWorkflow>(
                 (binding, address) => new Server.BuildMonitoringWorkflowSR.BuildMonitoringWorkflowClient(binding, address).NotifyBuildChangeArrived(new Server.BuildMonitorMessage()))[0]);
         }
+
+        [Fact]
+        public void BuildReleaseWorkflowSendsARepeatMessageWhereItsBaseIsDeclared() {
+            object[] request = Request<Server.BuildReleaseWorkflowSR.IBuildReleaseWorkflow>(
+                (binding, address) => new Server.BuildReleaseWorkflowSR.BuildReleaseWorkflowClient(binding, address).WorkflowActivityRestartFailed(new Server.WorkflowActivityRepeatExecutionMessage(), true));
+            Assert.IsType<Server.WorkflowActivityRepeatExecutionMessage>(request[0]);
+            Assert.Equal(true, request[1]);
+        }
     }
 }
