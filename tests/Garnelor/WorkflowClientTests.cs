@@ -1,0 +1,52 @@
+using System;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using BackEnd.Stubs;
+using Xunit;
+using Server = Microsoft.SqlServer.InternalTools.Garnelor.Server;
+
+namespace BackEnd.Tests.Garnelor {
+
+    public class WorkflowClientTests {
+
+        /// <summary>Calls the stand-in of the contract through a client and returns the request values it got.</summary>
+        static object[] Request<TContract>(Action<Binding, EndpointAddress> call) {
+            using (var standIn = ServiceStandIn.Start(typeof(TContract))) {
+                call(standIn.Binding, new EndpointAddress(standIn.Address));
+                return standIn.LastRequest;
+            }
+        }
+
+        [Fact]
+        public void MainlineTestMonitoringWorkflowObsoletesTheBuildOfTheOwner() {
+            Assert.Equal(new object[] { "ada" }, Request<Server.WorkflowManagement.MainlineTestMonitoringWorkflowSR.IMainlineTestMonitoringWorkflow>(
+                (binding, address) => new Server.WorkflowManagement.MainlineTestMonitoringWorkflowSR.MainlineTestMonitoringWorkflowClient(binding, address).ObsoleteBuild("ada")));
+        }
+
+        [Fact]
+        public void GdrBuildRequestWorkflowSendsTheBuildRequest() {
+            Assert.IsType<Server.PcuBuildRequestMessage>(Request<Server.GdrBuildRequestWorkflowSR.IGdrBuildRequestWorkflow>(
+                (binding, address) => new Server.GdrBuildRequestWorkflowSR.GdrBuildRequestWorkflowClient(binding, address).BuildRequest(new Server.PcuBuildRequestMessage()))[0]);
+        }
+
+        [Fact]
+        public void GdrMiscWorkflowRefreshesTheSignOffLevelOfTheIterationNode() {
+            Assert.Equal(new object[] { 42 }, Request<Server.GdrMiscWorkflowSR.IGdrMiscWorkflow>(
+                (binding, address) => new Server.GdrMiscWorkflowSR.GdrMiscWorkflowClient(binding, address).RefreshBuildSignOffLevel(42)));
+        }
+
+        [Fact]
+        public void BuildMonitoringWorkflowSendsTheBuildChange() {
+            Assert.IsType<Server.BuildMonitorMessage>(Request<Server.BuildMonitoringWorkflowSR.IBuildMonitoringWorkflow>(
+                (binding, address) => new Server.BuildMonitoringWorkflowSR.BuildMonitoringWorkflowClient(binding, address).NotifyBuildChangeArrived(new Server.BuildMonitorMessage()))[0]);
+        }
+
+        [Fact]
+        public void BuildReleaseWorkflowSendsARepeatMessageWhereItsBaseIsDeclared() {
+            object[] request = Request<Server.BuildReleaseWorkflowSR.IBuildReleaseWorkflow>(
+                (binding, address) => new Server.BuildReleaseWorkflowSR.BuildReleaseWorkflowClient(binding, address).WorkflowActivityRestartFailed(new Server.WorkflowActivityRepeatExecutionMessage(), true));
+            Assert.IsType<Server.WorkflowActivityRepeatExecutionMessage>(request[0]);
+            Assert.Equal(true, request[1]);
+        }
+    }
+}
