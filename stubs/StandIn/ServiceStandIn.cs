@@ -31,9 +31,6 @@ namespace BackEnd.Stubs {
         readonly ContractDescription contract;
         ServiceHost host;
 
-        // Mono's HTTP listener table is not thread-safe: hosts opened or closed at once (tests in parallel) race in it.
-        static readonly object hostsLock = new object();
-
         public ServiceStandIn(Type contractType) {
             contract = ContractDescription.GetContract(contractType);
         }
@@ -70,16 +67,12 @@ namespace BackEnd.Stubs {
             Address = new Uri("http://127.0.0.1:" + port + "/" + contract.Name);
             host = new ServiceHost(this);
             host.AddServiceEndpoint(typeof(IStandIn), Binding, Address);
-            lock (hostsLock) {
-                host.Open();
-            }
+            host.Open();
         }
 
         public void Dispose() {
             if (host != null) {
-                lock (hostsLock) {
-                    host.Close();
-                }
+                host.Close();
                 host = null;
             }
         }
