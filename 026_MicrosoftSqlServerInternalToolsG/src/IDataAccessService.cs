@@ -18,7 +18,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
         Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.TemplateEntity[] GetTemplate(Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.TemplateType templateType);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetSR", ReplyAction="http://tempuri.org/IDataAccessService/GetSRResponse")]
-        int[] GetSR(Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase phase);
+        int[] GetSR(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetIntermediateHotfixValue", ReplyAction="http://tempuri.org/IDataAccessService/GetIntermediateHotfixValueResponse")]
         Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.VSTSIntermediateFieldValue[] GetIntermediateHotfixValue(int hotfixID);
@@ -39,28 +39,28 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
         string GetVehicleName(string vehicleAcronym);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetVstsWorkItemValue", ReplyAction="http://tempuri.org/IDataAccessService/GetVstsWorkItemValueResponse")]
-        string GetVstsWorkItemValue(int workItemId, Microsoft.SqlServer.InternalTools.Garnelor.Server.VstsWorkItemField wiField);
+        string GetVstsWorkItemValue(int workItemId, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.VstsWorkItemField wiField);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetCommProductVersion", ReplyAction="http://tempuri.org/IDataAccessService/GetCommProductVersionResponse")]
         string GetCommProductVersion(string version);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetIterationPathForVehicel", ReplyAction="http://tempuri.org/IDataAccessService/GetIterationPathForVehicelResponse")]
-        string[] GetIterationPathForVehicel(Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle);
+        string[] GetIterationPathForVehicel(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/DeleteBuild", ReplyAction="http://tempuri.org/IDataAccessService/DeleteBuildResponse")]
-        void DeleteBuild(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildEntity buildEntity);
+        void DeleteBuild(Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildEntity buildEntity);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/CreateBuildInfo", ReplyAction="http://tempuri.org/IDataAccessService/CreateBuildInfoResponse")]
-        void CreateBuildInfo(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildEntity buildEntity);
+        void CreateBuildInfo(Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildEntity buildEntity);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/KickoffBuild", ReplyAction="http://tempuri.org/IDataAccessService/KickoffBuildResponse")]
-        void KickoffBuild(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildEntity buildEntity, System.Guid[] hotfixes);
+        void KickoffBuild(Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildEntity buildEntity, System.Guid[] hotfixes);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/ExistBuild", ReplyAction="http://tempuri.org/IDataAccessService/ExistBuildResponse")]
         bool ExistBuild(string iterationPath);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetBuildWorkflowGuid", ReplyAction="http://tempuri.org/IDataAccessService/GetBuildWorkflowGuidResponse")]
-        System.Guid GetBuildWorkflowGuid(string iterationPath, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.BuildStatus buildStatus);
+        System.Guid GetBuildWorkflowGuid(string iterationPath, Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildStatus buildStatus);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetHotfixes", ReplyAction="http://tempuri.org/IDataAccessService/GetHotfixesResponse")]
         System.Guid[] GetHotfixes(System.Guid buildWorkflowGuid);
@@ -69,7 +69,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
         int[] GetHotfixIds(System.Guid buildWorkflowGuid);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/UpdateBuildInfo", ReplyAction="http://tempuri.org/IDataAccessService/UpdateBuildInfoResponse")]
-        bool UpdateBuildInfo(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildEntity buildEntity);
+        bool UpdateBuildInfo(Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildEntity buildEntity);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetSdBranch", ReplyAction="http://tempuri.org/IDataAccessService/GetSdBranchResponse")]
         string GetSdBranch(string iterationPath);
@@ -81,16 +81,16 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
         System.DateTime GetLastBuildDate(string iterationPath);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetLastBuildStatus", ReplyAction="http://tempuri.org/IDataAccessService/GetLastBuildStatusResponse")]
-        Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.BuildStatus GetLastBuildStatus(string iterationPath);
+        Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildStatus GetLastBuildStatus(string iterationPath);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetBuilds", ReplyAction="http://tempuri.org/IDataAccessService/GetBuildsResponse")]
-        Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.GrouperItem[] GetBuilds(Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle);
+        Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.GrouperItem[] GetBuilds(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetBuildsWithType", ReplyAction="http://tempuri.org/IDataAccessService/GetBuildsWithTypeResponse")]
-        Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.GrouperItem[] GetBuildsWithType(Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ViewType type);
+        Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.GrouperItem[] GetBuildsWithType(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ViewType type);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetBuildInfos", ReplyAction="http://tempuri.org/IDataAccessService/GetBuildInfosResponse")]
-        Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildEntity[] GetBuildInfos(int itemId);
+        Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildEntity[] GetBuildInfos(int itemId);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetBuildValidationException", ReplyAction="http://tempuri.org/IDataAccessService/GetBuildValidationExceptionResponse")]
         System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ExceptionType, string[]>> GetBuildValidationException();
@@ -108,13 +108,13 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
         System.Collections.Generic.Dictionary<int, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ScheduleTime> GetHotFixesSchedule(int[] ids);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetBuildWorkflowGuidInStatus", ReplyAction="http://tempuri.org/IDataAccessService/GetBuildWorkflowGuidInStatusResponse")]
-        System.Guid[] GetBuildWorkflowGuidInStatus(Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.BuildStatus buildStatus);
+        System.Guid[] GetBuildWorkflowGuidInStatus(Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildStatus buildStatus);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/AddTask", ReplyAction="http://tempuri.org/IDataAccessService/AddTaskResponse")]
         int AddTask(Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ContentTask task);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/DeleteTask", ReplyAction="http://tempuri.org/IDataAccessService/DeleteTaskResponse")]
-        void DeleteTask(int taskId, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.TaskStatus status);
+        void DeleteTask(int taskId, Microsoft.SqlServer.InternalTools.Garnelor.Common.CODAction.TaskStatus status);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/UpdateExecutedTimes", ReplyAction="http://tempuri.org/IDataAccessService/UpdateExecutedTimesResponse")]
         void UpdateExecutedTimes(int taskId, int times);
@@ -132,7 +132,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
         Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.HotfixUploadSettings GetUploadingSettings(string iterationPath);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/AddUploadJob", ReplyAction="http://tempuri.org/IDataAccessService/AddUploadJobResponse")]
-        void AddUploadJob(System.Guid buildID, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.UploadJob[] jobs);
+        void AddUploadJob(System.Guid buildID, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.UploadJob[] jobs);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetUploadJob", ReplyAction="http://tempuri.org/IDataAccessService/GetUploadJobResponse")]
         System.Collections.Generic.Dictionary<int, int> GetUploadJob(System.Guid buildID);
@@ -156,7 +156,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
         void AddSRHistory(Microsoft.SqlServer.InternalTools.Garnelor.Server.ConcreteOper operation, System.Guid guid, string details, string userAlias);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/UpdateWorkflowPhase", ReplyAction="http://tempuri.org/IDataAccessService/UpdateWorkflowPhaseResponse")]
-        void UpdateWorkflowPhase(System.Guid guid, Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase destPhase);
+        void UpdateWorkflowPhase(System.Guid guid, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase destPhase);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/ChangeSRState", ReplyAction="http://tempuri.org/IDataAccessService/ChangeSRStateResponse")]
         void ChangeSRState(System.Guid guid, int srState);
@@ -192,7 +192,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
         Microsoft.SqlServer.InternalTools.Garnelor.Server.ReleaseCriteria[] GetReleaseCriteria(string areaPath, string iterationPath);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetVehiclePhaseSubStatus", ReplyAction="http://tempuri.org/IDataAccessService/GetVehiclePhaseSubStatusResponse")]
-        System.Collections.Generic.Dictionary<string, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ActionVSTSStatus[]> GetVehiclePhaseSubStatus(Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSWorkItemType workitemType);
+        System.Collections.Generic.Dictionary<string, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ActionVSTSStatus[]> GetVehiclePhaseSubStatus(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSWorkItemType workitemType);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetDropShare", ReplyAction="http://tempuri.org/IDataAccessService/GetDropShareResponse")]
         Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.DropShare GetDropShare(string iterationPath);
@@ -207,10 +207,10 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
         void AddBuilRelatedWorkItems(System.Guid buildWorkflowGuid, int[] workitemIDs, Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSWorkItemType workitemType);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetPhaseCommitTime", ReplyAction="http://tempuri.org/IDataAccessService/GetPhaseCommitTimeResponse")]
-        System.DateTime GetPhaseCommitTime(out System.DateTime endTime, Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase phase, System.Guid guid);
+        System.DateTime GetPhaseCommitTime(out System.DateTime endTime, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase, System.Guid guid);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetFullPhaseStatus", ReplyAction="http://tempuri.org/IDataAccessService/GetFullPhaseStatusResponse")]
-        System.Collections.Generic.Dictionary<Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase, System.Collections.Generic.Dictionary<string, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ActionVSTSStatus[]>> GetFullPhaseStatus(Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSWorkItemType workitemType);
+        System.Collections.Generic.Dictionary<Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase, System.Collections.Generic.Dictionary<string, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ActionVSTSStatus[]>> GetFullPhaseStatus(Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSWorkItemType workitemType);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/InsertMail", ReplyAction="http://tempuri.org/IDataAccessService/InsertMailResponse")]
         void InsertMail(ref Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.QueuingMail entity);
@@ -228,10 +228,10 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
         Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.Rules GetRules(Microsoft.SqlServer.InternalTools.Garnelor.Server.ConcreteOper operation);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetMailPageSettings", ReplyAction="http://tempuri.org/IDataAccessService/GetMailPageSettingsResponse")]
-        Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.MailPageInfo GetMailPageSettings(Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.Action action);
+        Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.MailPageInfo GetMailPageSettings(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.Action action);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetGroupInfoOfHotfixesInPhase", ReplyAction="http://tempuri.org/IDataAccessService/GetGroupInfoOfHotfixesInPhaseResponse")]
-        string[] GetGroupInfoOfHotfixesInPhase(Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.MailGroupType mgType);
+        string[] GetGroupInfoOfHotfixesInPhase(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.MailGroupType mgType);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/RetrieveEmailDataForHotfix", ReplyAction="http://tempuri.org/IDataAccessService/RetrieveEmailDataForHotfixResponse")]
         Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.TdBase RetrieveEmailDataForHotfix(Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.EmailTemplateType etType, int hotfixID, string groupBy, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.MailGroupType mgType);
@@ -243,7 +243,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
         Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.WorkItemForRejectionLetter RetrieveRejectionLetterDataForHotfix(int hotfixID);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetHotfixesForDelayedInPhase", ReplyAction="http://tempuri.org/IDataAccessService/GetHotfixesForDelayedInPhaseResponse")]
-        int[] GetHotfixesForDelayedInPhase(Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase phase);
+        int[] GetHotfixesForDelayedInPhase(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetReceptionRules", ReplyAction="http://tempuri.org/IDataAccessService/GetReceptionRulesResponse")]
         Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.MailReceptionRule[] GetReceptionRules(int actionMailID);
@@ -261,16 +261,16 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
         string RetrieveBranchViewName(int iterationPathId);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetBuildStatus", ReplyAction="http://tempuri.org/IDataAccessService/GetBuildStatusResponse")]
-        Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.BuildStatus GetBuildStatus(string buildNumber);
+        Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildStatus GetBuildStatus(string buildNumber);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetReleaseDetail", ReplyAction="http://tempuri.org/IDataAccessService/GetReleaseDetailResponse")]
-        Microsoft.SqlServer.InternalTools.Garnelor.Server.ReleaseDetail GetReleaseDetail(string iterationPath, string buildNumber, int branchPathId, int tag);
+        Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ReleaseDetail GetReleaseDetail(string iterationPath, string buildNumber, int branchPathId, int tag);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/RetrieveHotfixesInBuilds", ReplyAction="http://tempuri.org/IDataAccessService/RetrieveHotfixesInBuildsResponse")]
         System.Collections.Generic.Dictionary<int, System.Guid> RetrieveHotfixesInBuilds(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildIdentityInfo buildIdentify);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetBuildReleaseStatus", ReplyAction="http://tempuri.org/IDataAccessService/GetBuildReleaseStatusResponse")]
-        Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.BuildStatus GetBuildReleaseStatus(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildIdentityInfo buildIdentify);
+        Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildStatus GetBuildReleaseStatus(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildIdentityInfo buildIdentify);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/GetReleaseWorkflowGuid", ReplyAction="http://tempuri.org/IDataAccessService/GetReleaseWorkflowGuidResponse")]
         System.Guid GetReleaseWorkflowGuid(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildIdentityInfo buildIdentify);
@@ -285,9 +285,9 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
         void UpdateHotfixTestStatusWhenHotfixReactivated(System.Guid buildWorkflowGuid, System.Guid hotfixWorkflowGuid);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServiceCommon/GetState", ReplyAction="http://tempuri.org/IServiceCommon/GetStateResponse")]
-        Microsoft.SqlServer.InternalTools.Garnelor.Server.ServiceState GetState(out string description);
+        Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ServiceState GetState(out string description);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataAccessService/TempGetBuildStatus", ReplyAction="http://tempuri.org/IDataAccessService/TempGetBuildStatusResponse")]
-        Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.BuildStatus TempGetBuildStatus(string buildNumber);
+        Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildStatus TempGetBuildStatus(string buildNumber);
     }
 }

@@ -228,7 +228,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             return base.Channel.GetTemplate(templateType);
         }
         
-        public int[] GetSR(Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase phase) {
+        public int[] GetSR(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase) {
             return base.Channel.GetSR(vehicle, phase);
         }
         
@@ -256,7 +256,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             return base.Channel.GetVehicleName(vehicleAcronym);
         }
         
-        public string GetVstsWorkItemValue(int workItemId, Microsoft.SqlServer.InternalTools.Garnelor.Server.VstsWorkItemField wiField) {
+        public string GetVstsWorkItemValue(int workItemId, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.VstsWorkItemField wiField) {
             return base.Channel.GetVstsWorkItemValue(workItemId, wiField);
         }
         
@@ -264,19 +264,19 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             return base.Channel.GetCommProductVersion(version);
         }
         
-        public string[] GetIterationPathForVehicel(Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle) {
+        public string[] GetIterationPathForVehicel(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle) {
             return base.Channel.GetIterationPathForVehicel(vehicle);
         }
         
-        public void DeleteBuild(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildEntity buildEntity) {
+        public void DeleteBuild(Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildEntity buildEntity) {
             base.Channel.DeleteBuild(buildEntity);
         }
         
-        public void CreateBuildInfo(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildEntity buildEntity) {
+        public void CreateBuildInfo(Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildEntity buildEntity) {
             base.Channel.CreateBuildInfo(buildEntity);
         }
         
-        public void KickoffBuild(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildEntity buildEntity, System.Guid[] hotfixes) {
+        public void KickoffBuild(Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildEntity buildEntity, System.Guid[] hotfixes) {
             base.Channel.KickoffBuild(buildEntity, hotfixes);
         }
         
@@ -284,7 +284,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             return base.Channel.ExistBuild(iterationPath);
         }
         
-        public System.Guid GetBuildWorkflowGuid(string iterationPath, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.BuildStatus buildStatus) {
+        public System.Guid GetBuildWorkflowGuid(string iterationPath, Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildStatus buildStatus) {
             return base.Channel.GetBuildWorkflowGuid(iterationPath, buildStatus);
         }
         
@@ -296,7 +296,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             return base.Channel.GetHotfixIds(buildWorkflowGuid);
         }
         
-        public bool UpdateBuildInfo(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildEntity buildEntity) {
+        public bool UpdateBuildInfo(Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildEntity buildEntity) {
             return base.Channel.UpdateBuildInfo(buildEntity);
         }
         
@@ -312,19 +312,19 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             return base.Channel.GetLastBuildDate(iterationPath);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.BuildStatus GetLastBuildStatus(string iterationPath) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildStatus GetLastBuildStatus(string iterationPath) {
             return base.Channel.GetLastBuildStatus(iterationPath);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.GrouperItem[] GetBuilds(Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.GrouperItem[] GetBuilds(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle) {
             return base.Channel.GetBuilds(vehicle);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.GrouperItem[] GetBuildsWithType(Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ViewType type) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.GrouperItem[] GetBuildsWithType(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ViewType type) {
             return base.Channel.GetBuildsWithType(vehicle, type);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildEntity[] GetBuildInfos(int itemId) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildEntity[] GetBuildInfos(int itemId) {
             return base.Channel.GetBuildInfos(itemId);
         }
         
@@ -348,7 +348,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             return base.Channel.GetHotFixesSchedule(ids);
         }
         
-        public System.Guid[] GetBuildWorkflowGuidInStatus(Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.BuildStatus buildStatus) {
+        public System.Guid[] GetBuildWorkflowGuidInStatus(Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildStatus buildStatus) {
             return base.Channel.GetBuildWorkflowGuidInStatus(buildStatus);
         }
         
@@ -356,7 +356,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             return base.Channel.AddTask(task);
         }
         
-        public void DeleteTask(int taskId, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.TaskStatus status) {
+        public void DeleteTask(int taskId, Microsoft.SqlServer.InternalTools.Garnelor.Common.CODAction.TaskStatus status) {
             base.Channel.DeleteTask(taskId, status);
         }
         
@@ -380,7 +380,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             return base.Channel.GetUploadingSettings(iterationPath);
         }
         
-        public void AddUploadJob(System.Guid buildID, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.UploadJob[] jobs) {
+        public void AddUploadJob(System.Guid buildID, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.UploadJob[] jobs) {
             base.Channel.AddUploadJob(buildID, jobs);
         }
         
@@ -412,7 +412,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             base.Channel.AddSRHistory(operation, guid, details, userAlias);
         }
         
-        public void UpdateWorkflowPhase(System.Guid guid, Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase destPhase) {
+        public void UpdateWorkflowPhase(System.Guid guid, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase destPhase) {
             base.Channel.UpdateWorkflowPhase(guid, vehicle, destPhase);
         }
         
@@ -460,7 +460,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             return base.Channel.GetReleaseCriteria(areaPath, iterationPath);
         }
         
-        public System.Collections.Generic.Dictionary<string, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ActionVSTSStatus[]> GetVehiclePhaseSubStatus(Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSWorkItemType workitemType) {
+        public System.Collections.Generic.Dictionary<string, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ActionVSTSStatus[]> GetVehiclePhaseSubStatus(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSWorkItemType workitemType) {
             return base.Channel.GetVehiclePhaseSubStatus(vehicle, phase, workitemType);
         }
         
@@ -480,11 +480,11 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             base.Channel.AddBuilRelatedWorkItems(buildWorkflowGuid, workitemIDs, workitemType);
         }
         
-        public System.DateTime GetPhaseCommitTime(out System.DateTime endTime, Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase phase, System.Guid guid) {
+        public System.DateTime GetPhaseCommitTime(out System.DateTime endTime, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase, System.Guid guid) {
             return base.Channel.GetPhaseCommitTime(out endTime, vehicle, phase, guid);
         }
         
-        public System.Collections.Generic.Dictionary<Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase, System.Collections.Generic.Dictionary<string, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ActionVSTSStatus[]>> GetFullPhaseStatus(Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSWorkItemType workitemType) {
+        public System.Collections.Generic.Dictionary<Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase, System.Collections.Generic.Dictionary<string, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.ActionVSTSStatus[]>> GetFullPhaseStatus(Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSWorkItemType workitemType) {
             return base.Channel.GetFullPhaseStatus(workitemType);
         }
         
@@ -508,11 +508,11 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             return base.Channel.GetRules(operation);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.MailPageInfo GetMailPageSettings(Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.Action action) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.MailPageInfo GetMailPageSettings(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.Action action) {
             return base.Channel.GetMailPageSettings(vehicle, phase, action);
         }
         
-        public string[] GetGroupInfoOfHotfixesInPhase(Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.MailGroupType mgType) {
+        public string[] GetGroupInfoOfHotfixesInPhase(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.MailGroupType mgType) {
             return base.Channel.GetGroupInfoOfHotfixesInPhase(phase, mgType);
         }
         
@@ -528,7 +528,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             return base.Channel.RetrieveRejectionLetterDataForHotfix(hotfixID);
         }
         
-        public int[] GetHotfixesForDelayedInPhase(Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase phase) {
+        public int[] GetHotfixesForDelayedInPhase(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase) {
             return base.Channel.GetHotfixesForDelayedInPhase(phase);
         }
         
@@ -552,11 +552,11 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             return base.Channel.RetrieveBranchViewName(iterationPathId);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.BuildStatus GetBuildStatus(string buildNumber) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildStatus GetBuildStatus(string buildNumber) {
             return base.Channel.GetBuildStatus(buildNumber);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.ReleaseDetail GetReleaseDetail(string iterationPath, string buildNumber, int branchPathId, int tag) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ReleaseDetail GetReleaseDetail(string iterationPath, string buildNumber, int branchPathId, int tag) {
             return base.Channel.GetReleaseDetail(iterationPath, buildNumber, branchPathId, tag);
         }
         
@@ -564,7 +564,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             return base.Channel.RetrieveHotfixesInBuilds(buildIdentify);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.BuildStatus GetBuildReleaseStatus(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildIdentityInfo buildIdentify) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildStatus GetBuildReleaseStatus(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildIdentityInfo buildIdentify) {
             return base.Channel.GetBuildReleaseStatus(buildIdentify);
         }
         
@@ -584,11 +584,11 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR 
             base.Channel.UpdateHotfixTestStatusWhenHotfixReactivated(buildWorkflowGuid, hotfixWorkflowGuid);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.ServiceState GetState(out string description) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ServiceState GetState(out string description) {
             return base.Channel.GetState(out description);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.DataAccessServiceSR.BuildStatus TempGetBuildStatus(string buildNumber) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildStatus TempGetBuildStatus(string buildNumber) {
             return base.Channel.TempGetBuildStatus(buildNumber);
         }
     }
