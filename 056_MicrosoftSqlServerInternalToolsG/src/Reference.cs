@@ -1,4 +1,5 @@
 namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.MonitoringServiceSR {
+    using ServiceState = Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ServiceState;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

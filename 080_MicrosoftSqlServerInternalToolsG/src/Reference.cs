@@ -28,22 +28,22 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSService
         {
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.ServiceState GetState(out string description)
+        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ServiceState GetState(out string description)
         {
             return base.Channel.GetState(out description);
         }
 
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.SREntity[] GetSETriageSR(Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle)
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.SREntity[] GetSETriageSR(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle)
         {
             return base.Channel.GetSETriageSR(vehicle);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.SREntity[] GetSR(int[] ids, Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase phase)
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.SREntity[] GetSR(int[] ids, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase)
         {
             return base.Channel.GetSR(ids, vehicle, phase);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.SREntity[] GetTestEntity(int[] ids, Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase phase)
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.SREntity[] GetTestEntity(int[] ids, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase)
         {
             return base.Channel.GetTestEntity(ids, vehicle, phase);
         }
@@ -88,7 +88,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSService
             return base.Channel.CreateWorkItem(workitemType, filedValues);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.CriterionWorkItemInfo[] CreateTestCreteriaWorkItem(Microsoft.SqlServer.InternalTools.Garnelor.Server.RCHotfixes[] rcHotfixes, System.Collections.Generic.Dictionary<string, string> workItemInfo)
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.CriterionWorkItemInfo[] CreateTestCreteriaWorkItem(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.RCHotfixes[] rcHotfixes, System.Collections.Generic.Dictionary<string, string> workItemInfo)
         {
             return base.Channel.CreateTestCreteriaWorkItem(rcHotfixes, workItemInfo);
         }
@@ -103,7 +103,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSService
             return base.Channel.GetIterationPathID(iterationPath);
         }
         
-        public string GetWorkItemStatus(Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSWorkItemType workItemType, int workItemID)
+        public string GetWorkItemStatus(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSWorkItemType workItemType, int workItemID)
         {
             return base.Channel.GetWorkItemStatus(vehicle, phase, workItemType, workItemID);
         }
@@ -118,12 +118,12 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSService
             return base.Channel.GetFixName(iterationPath);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase GetPhase(Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle, int workItemId)
+        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase GetPhase(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle, int workItemId)
         {
             return base.Channel.GetPhase(vehicle, workItemId);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle GetVehicleOfWorkItem(int workItemID)
+        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle GetVehicleOfWorkItem(int workItemID)
         {
             return base.Channel.GetVehicleOfWorkItem(workItemID);
         }
@@ -133,12 +133,12 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSService
             return base.Channel.GetCUBuildKBA(iterationPath);
         }
         
-        public int CreateTestSR(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildEntity buildInfo)
+        public int CreateTestSR(Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildEntity buildInfo)
         {
             return base.Channel.CreateTestSR(buildInfo);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.CheckpointEntity[] GetCheckPoints(string iterationPath)
+        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.CheckpointEntity[] GetCheckPoints(string iterationPath)
         {
             return base.Channel.GetCheckPoints(iterationPath);
         }
@@ -153,22 +153,22 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSService
     {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServiceCommon/GetState", ReplyAction="http://tempuri.org/IServiceCommon/GetStateResponse")]
-        Microsoft.SqlServer.InternalTools.Garnelor.Server.ServiceState GetState(out string description);
+        Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ServiceState GetState(out string description);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IVSTSService/GetSETriageSR", ReplyAction="http://tempuri.org/IVSTSService/GetSETriageSRResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IVSTSService/GetSETriageSRBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.S" +
             "erver")]
-        Microsoft.SqlServer.InternalTools.Garnelor.Server.SREntity[] GetSETriageSR(Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle);
+        Microsoft.SqlServer.InternalTools.Garnelor.Server.SREntity[] GetSETriageSR(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IVSTSService/GetSR", ReplyAction="http://tempuri.org/IVSTSService/GetSRResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IVSTSService/GetSRBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.S" +
             "erver")]
-        Microsoft.SqlServer.InternalTools.Garnelor.Server.SREntity[] GetSR(int[] ids, Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase phase);
+        Microsoft.SqlServer.InternalTools.Garnelor.Server.SREntity[] GetSR(int[] ids, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IVSTSService/GetTestEntity", ReplyAction="http://tempuri.org/IVSTSService/GetTestEntityResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IVSTSService/GetTestEntityBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.S" +
             "erver")]
-        Microsoft.SqlServer.InternalTools.Garnelor.Server.SREntity[] GetTestEntity(int[] ids, Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase phase);
+        Microsoft.SqlServer.InternalTools.Garnelor.Server.SREntity[] GetTestEntity(int[] ids, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IVSTSService/GetAlias", ReplyAction="http://tempuri.org/IVSTSService/GetAliasResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IVSTSService/GetAliasBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.S" +
@@ -213,7 +213,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSService
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IVSTSService/CreateTestCreteriaWorkItem", ReplyAction="http://tempuri.org/IVSTSService/CreateTestCreteriaWorkItemResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IVSTSService/CreateTestCreteriaWorkItemBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.S" +
             "erver")]
-        Microsoft.SqlServer.InternalTools.Garnelor.Server.CriterionWorkItemInfo[] CreateTestCreteriaWorkItem(Microsoft.SqlServer.InternalTools.Garnelor.Server.RCHotfixes[] rcHotfixes, System.Collections.Generic.Dictionary<string, string> workItemInfo);
+        Microsoft.SqlServer.InternalTools.Garnelor.Server.CriterionWorkItemInfo[] CreateTestCreteriaWorkItem(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.RCHotfixes[] rcHotfixes, System.Collections.Generic.Dictionary<string, string> workItemInfo);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IVSTSService/GetSDChangeLists", ReplyAction="http://tempuri.org/IVSTSService/GetSDChangeListsResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IVSTSService/GetSDChangeListsBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.S" +
@@ -228,7 +228,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSService
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IVSTSService/GetWorkItemStatus", ReplyAction="http://tempuri.org/IVSTSService/GetWorkItemStatusResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IVSTSService/GetWorkItemStatusBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.S" +
             "erver")]
-        string GetWorkItemStatus(Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSWorkItemType workItemType, int workItemID);
+        string GetWorkItemStatus(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle, Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase phase, Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSWorkItemType workItemType, int workItemID);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IVSTSService/GetSRFieldValues", ReplyAction="http://tempuri.org/IVSTSService/GetSRFieldValuesResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IVSTSService/GetSRFieldValuesBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.S" +
@@ -243,12 +243,12 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSService
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IVSTSService/GetPhase", ReplyAction="http://tempuri.org/IVSTSService/GetPhaseResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IVSTSService/GetPhaseBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.S" +
             "erver")]
-        Microsoft.SqlServer.InternalTools.Garnelor.Server.Phase GetPhase(Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle vehicle, int workItemId);
+        Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase GetPhase(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle vehicle, int workItemId);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IVSTSService/GetVehicleOfWorkItem", ReplyAction="http://tempuri.org/IVSTSService/GetVehicleOfWorkItemResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IVSTSService/GetVehicleOfWorkItemBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.S" +
             "erver")]
-        Microsoft.SqlServer.InternalTools.Garnelor.Server.Vehicle GetVehicleOfWorkItem(int workItemID);
+        Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Vehicle GetVehicleOfWorkItem(int workItemID);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IVSTSService/GetCUBuildKBA", ReplyAction="http://tempuri.org/IVSTSService/GetCUBuildKBAResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IVSTSService/GetCUBuildKBABaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.S" +
@@ -258,11 +258,11 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.VSTSService
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IVSTSService/CreateTestSR", ReplyAction="http://tempuri.org/IVSTSService/CreateTestSRResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IVSTSService/CreateTestSRBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.S" +
             "erver")]
-        int CreateTestSR(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildEntity buildInfo);
+        int CreateTestSR(Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildEntity buildInfo);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IVSTSService/GetCheckPoints", ReplyAction="http://tempuri.org/IVSTSService/GetCheckPointsResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IVSTSService/GetCheckPointsBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.S" +
             "erver")]
-        Microsoft.SqlServer.InternalTools.Garnelor.Server.CheckpointEntity[] GetCheckPoints(string iterationPath);
+        Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.CheckpointEntity[] GetCheckPoints(string iterationPath);
     }
 }

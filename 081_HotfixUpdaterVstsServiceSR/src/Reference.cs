@@ -22,7 +22,7 @@ namespace HotfixUpdater.VstsServiceSR {
                 base(binding, remoteAddress) {
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.ServiceState GetState(out string description) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ServiceState GetState(out string description) {
             return base.Channel.GetState(out description);
         }
         
@@ -58,7 +58,7 @@ namespace HotfixUpdater.VstsServiceSR {
             return base.Channel.CreateWorkItem(workitemType, filedValues, validateOnly);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.CriterionWorkItemInfo[] CreateTestCreteriaWorkItem(Microsoft.SqlServer.InternalTools.Garnelor.Server.RCHotfixes[] rcHotfixes, System.Collections.Generic.Dictionary<string, string> workItemInfo, bool validateOnly) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.CriterionWorkItemInfo[] CreateTestCreteriaWorkItem(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.RCHotfixes[] rcHotfixes, System.Collections.Generic.Dictionary<string, string> workItemInfo, bool validateOnly) {
             return base.Channel.CreateTestCreteriaWorkItem(rcHotfixes, workItemInfo, validateOnly);
         }
         
@@ -82,11 +82,11 @@ namespace HotfixUpdater.VstsServiceSR {
             return base.Channel.GetSRFieldValues(srIDs, fieldName);
         }
         
-        public int CreateTestSR(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildEntity buildInfo, bool validateOnly) {
+        public int CreateTestSR(Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildEntity buildInfo, bool validateOnly) {
             return base.Channel.CreateTestSR(buildInfo, validateOnly);
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.CheckpointEntity[] GetCheckPoints(string iterationPath) {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.CheckpointEntity[] GetCheckPoints(string iterationPath) {
             return base.Channel.GetCheckPoints(iterationPath);
         }
         
@@ -123,7 +123,7 @@ namespace HotfixUpdater.VstsServiceSR {
     public interface IVSTSService {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServiceCommon/GetState", ReplyAction="http://tempuri.org/IServiceCommon/GetStateResponse")]
-        Microsoft.SqlServer.InternalTools.Garnelor.Server.ServiceState GetState(out string description);
+        Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ServiceState GetState(out string description);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IVSTSService/GetHotfixEntity", ReplyAction="http://tempuri.org/IVSTSService/GetHotfixEntityResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IVSTSService/GetHotfixEntityBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel." +
@@ -172,7 +172,7 @@ namespace HotfixUpdater.VstsServiceSR {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IVSTSService/CreateTestCreteriaWorkItem", ReplyAction="http://tempuri.org/IVSTSService/CreateTestCreteriaWorkItemResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IVSTSService/CreateTestCreteriaWorkItemBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel." +
             "Server")]
-        Microsoft.SqlServer.InternalTools.Garnelor.Server.CriterionWorkItemInfo[] CreateTestCreteriaWorkItem(Microsoft.SqlServer.InternalTools.Garnelor.Server.RCHotfixes[] rcHotfixes, System.Collections.Generic.Dictionary<string, string> workItemInfo, bool validateOnly);
+        Microsoft.SqlServer.InternalTools.Garnelor.Server.CriterionWorkItemInfo[] CreateTestCreteriaWorkItem(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.RCHotfixes[] rcHotfixes, System.Collections.Generic.Dictionary<string, string> workItemInfo, bool validateOnly);
         
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IVSTSService/GetSDChangeListsBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel." +
             "Server")]
@@ -202,12 +202,12 @@ namespace HotfixUpdater.VstsServiceSR {
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IVSTSService/CreateTestSRBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel." +
             "Server")]
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IVSTSService/CreateTestSR", ReplyAction="http://tempuri.org/IVSTSService/CreateTestSRResponse")]
-        int CreateTestSR(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildEntity buildInfo, bool validateOnly);
+        int CreateTestSR(Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildEntity buildInfo, bool validateOnly);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IVSTSService/GetCheckPoints", ReplyAction="http://tempuri.org/IVSTSService/GetCheckPointsResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IVSTSService/GetCheckPointsBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel." +
             "Server")]
-        Microsoft.SqlServer.InternalTools.Garnelor.Server.CheckpointEntity[] GetCheckPoints(string iterationPath);
+        Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.CheckpointEntity[] GetCheckPoints(string iterationPath);
         
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.SystemFault), Action="http://tempuri.org/IVSTSService/GetReleaseWorkItemSystemFaultFault", Name="SystemFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel." +
             "Server")]
