@@ -1,4 +1,5 @@
 namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildRequestWorkflowSR {
+    using RCHotfixes = Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.RCHotfixes;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="BuildRequestWorkflowSR.IBuildRequestWorkflow")]

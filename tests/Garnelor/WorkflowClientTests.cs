@@ -48,5 +48,13 @@ namespace BackEnd.Tests.Garnelor {
             Assert.IsType<Server.WorkflowActivityRepeatExecutionMessage>(request[0]);
             Assert.Equal(true, request[1]);
         }
+
+        [Fact]
+        public void BuildRequestWorkflowSendsTheReleaseCriteriaHotfixes() {
+            var hotfixes = (Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.RCHotfixes[])Request<Server.BuildRequestWorkflowSR.IBuildRequestWorkflow>(
+                (binding, address) => new Server.BuildRequestWorkflowSR.BuildRequestWorkflowClient(binding, address).BuildRequest(new Server.BuildKickoffMessage(),
+                    new[] { new Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.RCHotfixes() }))[1];
+            Assert.Single(hotfixes);
+        }
     }
 }
