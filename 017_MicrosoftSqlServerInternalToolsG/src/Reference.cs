@@ -1,4 +1,6 @@
 namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildServiceSR {
+    using BuildEntity = Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.BuildEntity;
+    using SdFileInfo = Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.SdFileInfo;
     using System;
     
     

@@ -56,5 +56,13 @@ namespace BackEnd.Tests.Garnelor {
                     new[] { new Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.RCHotfixes() }))[1];
             Assert.Single(hotfixes);
         }
+
+        [Fact]
+        public void BuildServiceGetsTheBuildNumberOfTheIterationPath() {
+            using (var standIn = ServiceStandIn.Start(typeof(Server.BuildServiceSR.IBuildService))) {
+                var client = new Server.BuildServiceSR.BuildServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                Assert.Equal(@"SQL\2008R2", client.GetBuildNumber(@"SQL\2008R2"));
+            }
+        }
     }
 }
