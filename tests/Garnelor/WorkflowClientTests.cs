@@ -64,5 +64,11 @@ namespace BackEnd.Tests.Garnelor {
                 Assert.Equal(@"SQL\2008R2", client.GetBuildNumber(@"SQL\2008R2"));
             }
         }
+
+        [Fact]
+        public void BuildTestWorkflowSendsTheAutoRegressionFlag() {
+            Assert.Equal(new object[] { true }, Request<Server.BuildTestWorkflowSR.IBuildTestWorkflow>(
+                (binding, address) => new Server.BuildTestWorkflowSR.BuildTestWorkflowClient(binding, address).AutoRegressionBuild(true)));
+        }
     }
 }
