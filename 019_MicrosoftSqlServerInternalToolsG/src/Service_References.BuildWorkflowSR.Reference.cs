@@ -1,4 +1,5 @@
 namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildWorkflowSR {
+    using RCHotfixes = Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.RCHotfixes;
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     public class BuildWorkflowClient : System.ServiceModel.ClientBase<IBuildWorkflow>, IBuildWorkflow {

@@ -70,5 +70,11 @@ namespace BackEnd.Tests.Garnelor {
             Assert.Equal(new object[] { true }, Request<Server.BuildTestWorkflowSR.IBuildTestWorkflow>(
                 (binding, address) => new Server.BuildTestWorkflowSR.BuildTestWorkflowClient(binding, address).AutoRegressionBuild(true)));
         }
+
+        [Fact]
+        public void BuildWorkflowObsoletesTheBuildOfTheOwner() {
+            Assert.Equal(new object[] { "ada" }, Request<Server.BuildWorkflowSR.IBuildWorkflow>(
+                (binding, address) => new Server.BuildWorkflowSR.BuildWorkflowClient(binding, address).ObsoleteBuildWithSeOwner("ada")));
+        }
     }
 }
