@@ -76,5 +76,11 @@ namespace BackEnd.Tests.Garnelor {
             Assert.Equal(new object[] { "ada" }, Request<Server.BuildWorkflowSR.IBuildWorkflow>(
                 (binding, address) => new Server.BuildWorkflowSR.BuildWorkflowClient(binding, address).ObsoleteBuildWithSeOwner("ada")));
         }
+
+        [Fact]
+        public void PMBuildRequestWorkflowSendsTheBuildRequest() {
+            Assert.IsType<Server.PcuBuildRequestMessage>(Request<Server.WorkflowManagement.MainlineBuildRequestWorkflowSR.IPMBuildRequestWorkflow>(
+                (binding, address) => new Server.WorkflowManagement.MainlineBuildRequestWorkflowSR.PMBuildRequestWorkflowClient(binding, address).PMBuildRequest(new Server.PcuBuildRequestMessage()))[0]);
+        }
     }
 }
