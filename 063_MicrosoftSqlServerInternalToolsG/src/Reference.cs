@@ -1,4 +1,5 @@
 namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.PcuBuildWorkflowManagingSR {
+    using BuildSignOffCondition = Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.BuildSignOffCondition;
     using System;
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -114,6 +115,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.PcuBuildWorkflowMana
     }
 }
 namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.PcuBuildWorkflowManagingSR {
+    using BuildSignOffCondition = Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.BuildSignOffCondition;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="PcuBuildWorkflowManagingSR.IPcuBuildWorkflowManagingService")]
     public interface IPcuBuildWorkflowManagingService {
@@ -121,31 +123,31 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.PcuBuildWorkflowMana
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPcuMiscWorkflow/CreateBuildSchedule", ReplyAction="http://tempuri.org/IPcuMiscWorkflow/CreateBuildScheduleResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IPcuMiscWorkflow/CreateBuildScheduleBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.S" +
             "erver")]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.MonthlyDayOfWeekRecurrencePattern))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.MonthlyRecurrencePattern))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.OneTimeRecurrencePattern))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.PcuProductReleaseInfo))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.WeeklyRecurrencePattern))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.MonthlyDayOfWeekRecurrencePattern))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.MonthlyRecurrencePattern))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.OneTimeRecurrencePattern))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.PcuProductReleaseInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.WeeklyRecurrencePattern))]
         System.Guid CreateBuildSchedule(PcuBuildScheduleMessage bsMessage);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPcuMiscWorkflow/UpdateBuildSchedule", ReplyAction="http://tempuri.org/IPcuMiscWorkflow/UpdateBuildScheduleResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IPcuMiscWorkflow/UpdateBuildScheduleBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.S" +
             "erver")]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.MonthlyDayOfWeekRecurrencePattern))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.MonthlyRecurrencePattern))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.OneTimeRecurrencePattern))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.PcuProductReleaseInfo))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.WeeklyRecurrencePattern))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.MonthlyDayOfWeekRecurrencePattern))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.MonthlyRecurrencePattern))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.OneTimeRecurrencePattern))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.PcuProductReleaseInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.WeeklyRecurrencePattern))]
         void UpdateBuildSchedule(PcuBuildScheduleMessage bsMessage);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPcuMiscWorkflow/DeleteBuildSchedule", ReplyAction="http://tempuri.org/IPcuMiscWorkflow/DeleteBuildScheduleResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IPcuMiscWorkflow/DeleteBuildScheduleBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.S" +
             "erver")]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.MonthlyDayOfWeekRecurrencePattern))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.MonthlyRecurrencePattern))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.OneTimeRecurrencePattern))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.PcuProductReleaseInfo))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.WeeklyRecurrencePattern))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.MonthlyDayOfWeekRecurrencePattern))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.MonthlyRecurrencePattern))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.OneTimeRecurrencePattern))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.PcuProductReleaseInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.WeeklyRecurrencePattern))]
         void DeleteBuildSchedule(PcuBuildScheduleMessage bsMessage);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPcuMiscWorkflow/WorkItemDetected", ReplyAction="http://tempuri.org/IPcuMiscWorkflow/WorkItemDetectedResponse")]
@@ -169,11 +171,11 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.PcuBuildWorkflowMana
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPcuBuildRequestWorkflow/BuildRequest", ReplyAction="http://tempuri.org/IPcuBuildRequestWorkflow/BuildRequestResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IPcuBuildRequestWorkflow/BuildRequestBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.S" +
             "erver")]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.MonthlyDayOfWeekRecurrencePattern))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.MonthlyRecurrencePattern))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.OneTimeRecurrencePattern))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.PcuProductReleaseInfo))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.WeeklyRecurrencePattern))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.MonthlyDayOfWeekRecurrencePattern))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.MonthlyRecurrencePattern))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.OneTimeRecurrencePattern))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.PcuProductReleaseInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.WeeklyRecurrencePattern))]
         void BuildRequest([System.ServiceModel.MessageParameterAttribute(Name="buildRequest")] PcuBuildRequestMessage buildRequest1);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPcuCommonInterface/AddReleaseCriteria", ReplyAction="http://tempuri.org/IPcuCommonInterface/AddReleaseCriteriaResponse")]

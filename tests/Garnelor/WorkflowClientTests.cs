@@ -82,5 +82,11 @@ namespace BackEnd.Tests.Garnelor {
             Assert.IsType<Server.PcuBuildRequestMessage>(Request<Server.WorkflowManagement.MainlineBuildRequestWorkflowSR.IPMBuildRequestWorkflow>(
                 (binding, address) => new Server.WorkflowManagement.MainlineBuildRequestWorkflowSR.PMBuildRequestWorkflowClient(binding, address).PMBuildRequest(new Server.PcuBuildRequestMessage()))[0]);
         }
+
+        [Fact]
+        public void PcuBuildWorkflowManagingServiceRefreshesTheSignOffLevelOfTheIterationPath() {
+            Assert.Equal(new object[] { @"SQL\2008R2" }, Request<Server.PcuBuildWorkflowManagingSR.IPcuBuildWorkflowManagingService>(
+                (binding, address) => new Server.PcuBuildWorkflowManagingSR.PcuBuildWorkflowManagingServiceClient(binding, address).RefreshBuildSignOffLevel(@"SQL\2008R2")));
+        }
     }
 }

@@ -1,0 +1,8 @@
+namespace Microsoft.SqlServer.InternalTools.Garnelor.Server {
+    
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="PcuReleaseKickoffMessage", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.Server")]
+    [System.SerializableAttribute()]
+    public partial class PcuReleaseKickoffMessage : object {
+    }
+}
