@@ -1,4 +1,5 @@
 namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.PcuReleaseMonitoringWorkflowSR {
+    using BuildSignOffCondition = Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.BuildSignOffCondition;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -188,6 +189,6 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.PcuReleaseMonitoring
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IPcuReleaseMonitoringWorkflow/UpdateBuildStatusBasedOnLevelsBa" +
             "seFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools." +
             "Aurel.Server")]
-        void UpdateBuildStatusBasedOnLevels(Microsoft.SqlServer.InternalTools.Garnelor.Server.BuildSignOffCondition condition);
+        void UpdateBuildStatusBasedOnLevels(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.BuildSignOffCondition condition);
     }
 }

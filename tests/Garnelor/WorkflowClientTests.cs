@@ -88,5 +88,11 @@ namespace BackEnd.Tests.Garnelor {
             Assert.Equal(new object[] { @"SQL\2008R2" }, Request<Server.PcuBuildWorkflowManagingSR.IPcuBuildWorkflowManagingService>(
                 (binding, address) => new Server.PcuBuildWorkflowManagingSR.PcuBuildWorkflowManagingServiceClient(binding, address).RefreshBuildSignOffLevel(@"SQL\2008R2")));
         }
+
+        [Fact]
+        public void PcuReleaseMonitoringWorkflowSendsTheAddedWorkItem() {
+            Assert.IsType<Server.PcuWorkItemDetectedMessage>(Request<Server.PcuReleaseMonitoringWorkflowSR.IPcuReleaseMonitoringWorkflow>(
+                (binding, address) => new Server.PcuReleaseMonitoringWorkflowSR.PcuReleaseMonitoringWorkflowClient(binding, address).WorkItemAdded(new Server.PcuWorkItemDetectedMessage()))[0]);
+        }
     }
 }
