@@ -94,5 +94,11 @@ namespace BackEnd.Tests.Garnelor {
             Assert.IsType<Server.PcuWorkItemDetectedMessage>(Request<Server.PcuReleaseMonitoringWorkflowSR.IPcuReleaseMonitoringWorkflow>(
                 (binding, address) => new Server.PcuReleaseMonitoringWorkflowSR.PcuReleaseMonitoringWorkflowClient(binding, address).WorkItemAdded(new Server.PcuWorkItemDetectedMessage()))[0]);
         }
+
+        [Fact]
+        public void HotfixBuildWorkflowManagingServiceSerializesToThePath() {
+            Assert.Equal(new object[] { "build.xml" }, Request<Server.Upgrade.UpgradeBuildWorkflowSR.IHotfixBuildWorkflowManagingService>(
+                (binding, address) => new Server.Upgrade.UpgradeBuildWorkflowSR.HotfixBuildWorkflowManagingServiceClient(binding, address).SerializeDataToXml("build.xml")));
+        }
     }
 }
