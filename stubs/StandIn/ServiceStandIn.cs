@@ -31,6 +31,9 @@ namespace BackEnd.Stubs {
         readonly ContractDescription contract;
         ServiceHost host;
 
+        // Mono's HTTP listener table is not thread-safe: stand-ins of tests that run in parallel open and close one at a time.
+        static readonly object HostLock = new object();
+
         public ServiceStandIn(Type contractType) {
             contract = ContractDescription.GetContract(contractType);
         }
@@ -65,14 +68,18 @@ namespace BackEnd.Stubs {
         void Open(int port) {
             Binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue };
             Address = new Uri("http://127.0.0.1:" + port + "/" + contract.Name);
-            host = new ServiceHost(this);
-            host.AddServiceEndpoint(typeof(IStandIn), Binding, Address);
-            host.Open();
+            lock (HostLock) {
+                host = new ServiceHost(this);
+                host.AddServiceEndpoint(typeof(IStandIn), Binding, Address);
+                host.Open();
+            }
         }
 
         public void Dispose() {
             if (host != null) {
-                host.Abort();
+                lock (HostLock) {
+                    host.Abort();
+                }
                 host = null;
             }
         }
