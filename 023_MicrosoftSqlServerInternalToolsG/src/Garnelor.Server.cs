@@ -2,6 +2,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server {
     
     
     [System.Runtime.Serialization.DataContractAttribute(Name="SRMessage", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.Server.Workflow.SR")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SRMessageForBuild))]
     [System.SerializableAttribute()]
     public partial class SRMessage : object {
     }
@@ -29,5 +30,20 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server {
     [System.Runtime.Serialization.DataContractAttribute(Name="RejectSRMessage", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.Server.Workflow.SR")]
     [System.SerializableAttribute()]
     public partial class RejectSRMessage : object {
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="SRMessageForBuild", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.Server.Workflow.SR")]
+    [System.SerializableAttribute()]
+    public partial class SRMessageForBuild : SRMessage {
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="MonitorNoticeMessage", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.Server")]
+    [System.SerializableAttribute()]
+    public partial class MonitorNoticeMessage : object {
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="State", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.Server")]
+    [System.SerializableAttribute()]
+    public partial class State : object {
     }
 }

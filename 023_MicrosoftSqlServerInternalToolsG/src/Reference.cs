@@ -25,39 +25,39 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR {
                 base(binding, remoteAddress) {
         }
         
-        public System.Guid Start(Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR.StartSRMessage srMessage) {
+        public System.Guid Start(Microsoft.SqlServer.InternalTools.Garnelor.Server.StartSRMessage srMessage) {
             return base.Channel.Start(srMessage);
         }
         
-        public void ApproveRequest(Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR.ApproveSRMessage srMessage) {
+        public void ApproveRequest(Microsoft.SqlServer.InternalTools.Garnelor.Server.ApproveSRMessage srMessage) {
             base.Channel.ApproveRequest(srMessage);
         }
         
-        public void RejectRequest(Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR.RejectSRMessage srMessage) {
+        public void RejectRequest(Microsoft.SqlServer.InternalTools.Garnelor.Server.RejectSRMessage srMessage) {
             base.Channel.RejectRequest(srMessage);
         }
         
-        public void MoreInfoRequest(Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR.MoreInfoSRMessage srMessage) {
+        public void MoreInfoRequest(Microsoft.SqlServer.InternalTools.Garnelor.Server.MoreInfoSRMessage srMessage) {
             base.Channel.MoreInfoRequest(srMessage);
         }
         
-        public void ProposeReassignment(Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR.ProposeReassignSRMessage srMessage) {
+        public void ProposeReassignment(Microsoft.SqlServer.InternalTools.Garnelor.Server.ProposeReassignSRMessage srMessage) {
             base.Channel.ProposeReassignment(srMessage);
         }
         
-        public void ConfirmReassignment(Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR.SRMessage srMessage) {
+        public void ConfirmReassignment(Microsoft.SqlServer.InternalTools.Garnelor.Server.SRMessage srMessage) {
             base.Channel.ConfirmReassignment(srMessage);
         }
         
-        public void NotifyTaskFinished(Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR.MonitorNoticeMessage noticeMessage) {
+        public void NotifyTaskFinished(Microsoft.SqlServer.InternalTools.Garnelor.Server.MonitorNoticeMessage noticeMessage) {
             base.Channel.NotifyTaskFinished(noticeMessage);
         }
         
-        public void BuildKickOff(Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR.SRMessageForBuild hotfixForBuildMessage) {
+        public void BuildKickOff(Microsoft.SqlServer.InternalTools.Garnelor.Server.SRMessageForBuild hotfixForBuildMessage) {
             base.Channel.BuildKickOff(hotfixForBuildMessage);
         }
         
-        public void BuildKickOffUpdate(Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR.SRMessageForBuild hotfixForBuildMessage) {
+        public void BuildKickOffUpdate(Microsoft.SqlServer.InternalTools.Garnelor.Server.SRMessageForBuild hotfixForBuildMessage) {
             base.Channel.BuildKickOffUpdate(hotfixForBuildMessage);
         }
         
@@ -69,11 +69,11 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR {
             base.Channel.TestSuccessNotifiedByBuildWorkflow();
         }
         
-        public Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR.WorkItemTimeInfo GetHotfixTimeInformation() {
+        public Microsoft.SqlServer.InternalTools.Garnelor.Server.WorkflowServiceSR.WorkItemTimeInfo GetHotfixTimeInformation() {
             return base.Channel.GetHotfixTimeInformation();
         }
         
-        public void ReleaseUpdateHotfixStatus(Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR.ReleaseUpdateStatusMessage releaseUpdateStatus) {
+        public void ReleaseUpdateHotfixStatus(Microsoft.SqlServer.InternalTools.Garnelor.Server.WorkflowServiceSR.ReleaseUpdateStatusMessage releaseUpdateStatus) {
             base.Channel.ReleaseUpdateHotfixStatus(releaseUpdateStatus);
         }
         
@@ -81,7 +81,7 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR {
             base.Channel.UpdateHotfixStatus(state);
         }
         
-        public void BuildCancelled(Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR.SRMessageForBuild hotfixForBuildMessage) {
+        public void BuildCancelled(Microsoft.SqlServer.InternalTools.Garnelor.Server.SRMessageForBuild hotfixForBuildMessage) {
             base.Channel.BuildCancelled(hotfixForBuildMessage);
         }
     }
@@ -95,48 +95,48 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IWorkflowBase/Start", ReplyAction="http://tempuri.org/IWorkflowBase/StartResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/IWorkflowBase/StartBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Au" +
             "rel.Server")]
-        System.Guid Start(Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR.StartSRMessage srMessage);
+        System.Guid Start(Microsoft.SqlServer.InternalTools.Garnelor.Server.StartSRMessage srMessage);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISRWorkflow/ApproveRequest", ReplyAction="http://tempuri.org/ISRWorkflow/ApproveRequestResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/ISRWorkflow/ApproveRequestBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Au" +
             "rel.Server")]
-        void ApproveRequest(Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR.ApproveSRMessage srMessage);
+        void ApproveRequest(Microsoft.SqlServer.InternalTools.Garnelor.Server.ApproveSRMessage srMessage);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISRWorkflow/RejectRequest", ReplyAction="http://tempuri.org/ISRWorkflow/RejectRequestResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/ISRWorkflow/RejectRequestBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Au" +
             "rel.Server")]
-        void RejectRequest(Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR.RejectSRMessage srMessage);
+        void RejectRequest(Microsoft.SqlServer.InternalTools.Garnelor.Server.RejectSRMessage srMessage);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISRWorkflow/MoreInfoRequest", ReplyAction="http://tempuri.org/ISRWorkflow/MoreInfoRequestResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/ISRWorkflow/MoreInfoRequestBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Au" +
             "rel.Server")]
-        void MoreInfoRequest(Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR.MoreInfoSRMessage srMessage);
+        void MoreInfoRequest(Microsoft.SqlServer.InternalTools.Garnelor.Server.MoreInfoSRMessage srMessage);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISRWorkflow/ProposeReassignment", ReplyAction="http://tempuri.org/ISRWorkflow/ProposeReassignmentResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/ISRWorkflow/ProposeReassignmentBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Au" +
             "rel.Server")]
-        void ProposeReassignment(Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR.ProposeReassignSRMessage srMessage);
+        void ProposeReassignment(Microsoft.SqlServer.InternalTools.Garnelor.Server.ProposeReassignSRMessage srMessage);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISRWorkflow/ConfirmReassignment", ReplyAction="http://tempuri.org/ISRWorkflow/ConfirmReassignmentResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/ISRWorkflow/ConfirmReassignmentBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Au" +
             "rel.Server")]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR.SRMessageForBuild))]
-        void ConfirmReassignment(Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR.SRMessage srMessage);
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.SRMessageForBuild))]
+        void ConfirmReassignment(Microsoft.SqlServer.InternalTools.Garnelor.Server.SRMessage srMessage);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISRWorkflow/NotifyTaskFinished", ReplyAction="http://tempuri.org/ISRWorkflow/NotifyTaskFinishedResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/ISRWorkflow/NotifyTaskFinishedBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Au" +
             "rel.Server")]
-        void NotifyTaskFinished(Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR.MonitorNoticeMessage noticeMessage);
+        void NotifyTaskFinished(Microsoft.SqlServer.InternalTools.Garnelor.Server.MonitorNoticeMessage noticeMessage);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISRWorkflow/BuildKickOff", ReplyAction="http://tempuri.org/ISRWorkflow/BuildKickOffResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/ISRWorkflow/BuildKickOffBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Au" +
             "rel.Server")]
-        void BuildKickOff(Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR.SRMessageForBuild hotfixForBuildMessage);
+        void BuildKickOff(Microsoft.SqlServer.InternalTools.Garnelor.Server.SRMessageForBuild hotfixForBuildMessage);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISRWorkflow/BuildKickOffUpdate", ReplyAction="http://tempuri.org/ISRWorkflow/BuildKickOffUpdateResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/ISRWorkflow/BuildKickOffUpdateBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Au" +
             "rel.Server")]
-        void BuildKickOffUpdate(Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR.SRMessageForBuild hotfixForBuildMessage);
+        void BuildKickOffUpdate(Microsoft.SqlServer.InternalTools.Garnelor.Server.SRMessageForBuild hotfixForBuildMessage);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISRWorkflow/BuildNotice", ReplyAction="http://tempuri.org/ISRWorkflow/BuildNoticeResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/ISRWorkflow/BuildNoticeBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Au" +
@@ -151,12 +151,12 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISRWorkflow/GetHotfixTimeInformation", ReplyAction="http://tempuri.org/ISRWorkflow/GetHotfixTimeInformationResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/ISRWorkflow/GetHotfixTimeInformationBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Au" +
             "rel.Server")]
-        Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR.WorkItemTimeInfo GetHotfixTimeInformation();
+        Microsoft.SqlServer.InternalTools.Garnelor.Server.WorkflowServiceSR.WorkItemTimeInfo GetHotfixTimeInformation();
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISRWorkflow/ReleaseUpdateHotfixStatus", ReplyAction="http://tempuri.org/ISRWorkflow/ReleaseUpdateHotfixStatusResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/ISRWorkflow/ReleaseUpdateHotfixStatusBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Au" +
             "rel.Server")]
-        void ReleaseUpdateHotfixStatus(Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR.ReleaseUpdateStatusMessage releaseUpdateStatus);
+        void ReleaseUpdateHotfixStatus(Microsoft.SqlServer.InternalTools.Garnelor.Server.WorkflowServiceSR.ReleaseUpdateStatusMessage releaseUpdateStatus);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISRWorkflow/UpdateHotfixStatus", ReplyAction="http://tempuri.org/ISRWorkflow/UpdateHotfixStatusResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/ISRWorkflow/UpdateHotfixStatusBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Au" +
@@ -166,6 +166,6 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISRWorkflow/BuildCancelled", ReplyAction="http://tempuri.org/ISRWorkflow/BuildCancelledResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.BaseFault), Action="http://tempuri.org/ISRWorkflow/BuildCancelledBaseFaultFault", Name="BaseFault", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Au" +
             "rel.Server")]
-        void BuildCancelled(Microsoft.SqlServer.InternalTools.Garnelor.Server.CodWorkflowSR.SRMessageForBuild hotfixForBuildMessage);
+        void BuildCancelled(Microsoft.SqlServer.InternalTools.Garnelor.Server.SRMessageForBuild hotfixForBuildMessage);
     }
 }

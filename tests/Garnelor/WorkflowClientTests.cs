@@ -78,6 +78,14 @@ namespace BackEnd.Tests.Garnelor {
         }
 
         [Fact]
+        public void CodSRWorkflowGetsTheHotfixTimeInformation() {
+            using (var standIn = ServiceStandIn.Start(typeof(Server.CodWorkflowSR.ISRWorkflow))) {
+                var client = new Server.CodWorkflowSR.SRWorkflowClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                Assert.NotNull(client.GetHotfixTimeInformation());
+            }
+        }
+
+        [Fact]
         public void PMBuildRequestWorkflowSendsTheBuildRequest() {
             Assert.IsType<Server.PcuBuildRequestMessage>(Request<Server.WorkflowManagement.MainlineBuildRequestWorkflowSR.IPMBuildRequestWorkflow>(
                 (binding, address) => new Server.WorkflowManagement.MainlineBuildRequestWorkflowSR.PMBuildRequestWorkflowClient(binding, address).PMBuildRequest(new Server.PcuBuildRequestMessage()))[0]);
@@ -99,6 +107,12 @@ namespace BackEnd.Tests.Garnelor {
         public void HotfixBuildWorkflowManagingServiceSerializesToThePath() {
             Assert.Equal(new object[] { "build.xml" }, Request<Server.Upgrade.UpgradeBuildWorkflowSR.IHotfixBuildWorkflowManagingService>(
                 (binding, address) => new Server.Upgrade.UpgradeBuildWorkflowSR.HotfixBuildWorkflowManagingServiceClient(binding, address).SerializeDataToXml("build.xml")));
+        }
+
+        [Fact]
+        public void SRWorkflowSendsABuildMessageWhereItsBaseIsDeclared() {
+            Assert.IsType<Server.SRMessageForBuild>(Request<Server.WorkflowServiceSR.ISRWorkflow>(
+                (binding, address) => new Server.WorkflowServiceSR.SRWorkflowClient(binding, address).ConfirmReassignment(new Server.SRMessageForBuild()))[0]);
         }
     }
 }

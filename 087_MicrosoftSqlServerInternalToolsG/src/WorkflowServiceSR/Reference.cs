@@ -1,4 +1,5 @@
 namespace Microsoft.SqlServer.InternalTools.Garnelor.Server.WorkflowServiceSR {
+    using Phase = Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.Phase;
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="WorkItemTimeInfo", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.Ser" +
