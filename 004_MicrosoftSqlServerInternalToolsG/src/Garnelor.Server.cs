@@ -107,6 +107,10 @@ namespace Microsoft.SqlServer.InternalTools.Garnelor.Server {
     }
     
     [System.Runtime.Serialization.DataContractAttribute(Name="WorkItemMonitoringInfo", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.SqlServer.InternalTools.Aurel.Server")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(CheckPointMonitoringInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(CriterionMonitoringInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DefectMonitoringInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ReleaseMonitoringInfo))]
     [System.SerializableAttribute()]
     public partial class WorkItemMonitoringInfo : object {
     }
