@@ -7,7 +7,7 @@ using Server = Microsoft.SqlServer.InternalTools.Garnelor.Server;
 
 namespace BackEnd.Tests.Garnelor {
 
-    public class WorkflowClientTests {
+    public class BuildWorkflowClientTests {
 
         /// <summary>Calls the stand-in of the contract through a client and returns the request values it got.</summary>
         static object[] Request<TContract>(Action<Binding, EndpointAddress> call) {
