@@ -7,7 +7,7 @@ using Server = Microsoft.SqlServer.InternalTools.Garnelor.Server;
 
 namespace BackEnd.Tests.Garnelor {
 
-    public class WorkflowClientTests {
+    public class BuildWorkflowClientTests {
 
         /// <summary>Calls the stand-in of the contract through a client and returns the request values it got.</summary>
         static object[] Request<TContract>(Action<Binding, EndpointAddress> call) {
@@ -21,6 +21,15 @@ namespace BackEnd.Tests.Garnelor {
         public void MainlineTestMonitoringWorkflowObsoletesTheBuildOfTheOwner() {
             Assert.Equal(new object[] { "ada" }, Request<Server.WorkflowManagement.MainlineTestMonitoringWorkflowSR.IMainlineTestMonitoringWorkflow>(
                 (binding, address) => new Server.WorkflowManagement.MainlineTestMonitoringWorkflowSR.MainlineTestMonitoringWorkflowClient(binding, address).ObsoleteBuild("ada")));
+        }
+
+        [Fact]
+        public void ServerSettingsGiveTheDefaultAddressOfEachPiece() {
+            Type settings = typeof(Server.BaseFault).Assembly.GetType("Microsoft.SqlServer.InternalTools.Garnelor.Server.Properties.Settings");
+            object defaults = settings.GetProperty("Default").GetValue(null, null);
+            Func<string, object> read = name => settings.GetProperty(name).GetValue(defaults, null);
+            Assert.Equal("http://helpweb.example/Apps/helpwebservices/requestmanager.asmx", read("BuildService_CSHelp_RequestManager"));
+            Assert.Equal("http://batchhost.example/hotfixbatchservice/batchservice.asmx", read("MonitoringService_HotfixService_BatchService"));
         }
 
         [Fact]
@@ -47,6 +56,72 @@ namespace BackEnd.Tests.Garnelor {
                 (binding, address) => new Server.BuildReleaseWorkflowSR.BuildReleaseWorkflowClient(binding, address).WorkflowActivityRestartFailed(new Server.WorkflowActivityRepeatExecutionMessage(), true));
             Assert.IsType<Server.WorkflowActivityRepeatExecutionMessage>(request[0]);
             Assert.Equal(true, request[1]);
+        }
+
+        [Fact]
+        public void BuildRequestWorkflowSendsTheReleaseCriteriaHotfixes() {
+            var hotfixes = (Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.RCHotfixes[])Request<Server.BuildRequestWorkflowSR.IBuildRequestWorkflow>(
+                (binding, address) => new Server.BuildRequestWorkflowSR.BuildRequestWorkflowClient(binding, address).BuildRequest(new Server.BuildKickoffMessage(),
+                    new[] { new Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.RCHotfixes() }))[1];
+            Assert.Single(hotfixes);
+        }
+
+        [Fact]
+        public void BuildServiceGetsTheBuildNumberOfTheIterationPath() {
+            using (var standIn = ServiceStandIn.Start(typeof(Server.BuildServiceSR.IBuildService))) {
+                var client = new Server.BuildServiceSR.BuildServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                Assert.Equal(@"SQL\2008R2", client.GetBuildNumber(@"SQL\2008R2"));
+            }
+        }
+
+        [Fact]
+        public void BuildTestWorkflowSendsTheAutoRegressionFlag() {
+            Assert.Equal(new object[] { true }, Request<Server.BuildTestWorkflowSR.IBuildTestWorkflow>(
+                (binding, address) => new Server.BuildTestWorkflowSR.BuildTestWorkflowClient(binding, address).AutoRegressionBuild(true)));
+        }
+
+        [Fact]
+        public void BuildWorkflowObsoletesTheBuildOfTheOwner() {
+            Assert.Equal(new object[] { "ada" }, Request<Server.BuildWorkflowSR.IBuildWorkflow>(
+                (binding, address) => new Server.BuildWorkflowSR.BuildWorkflowClient(binding, address).ObsoleteBuildWithSeOwner("ada")));
+        }
+
+        [Fact]
+        public void CodSRWorkflowGetsTheHotfixTimeInformation() {
+            using (var standIn = ServiceStandIn.Start(typeof(Server.CodWorkflowSR.ISRWorkflow))) {
+                var client = new Server.CodWorkflowSR.SRWorkflowClient(standIn.Binding, new EndpointAddress(standIn.Address));
+                Assert.NotNull(client.GetHotfixTimeInformation());
+            }
+        }
+
+        [Fact]
+        public void PMBuildRequestWorkflowSendsTheBuildRequest() {
+            Assert.IsType<Server.PcuBuildRequestMessage>(Request<Server.WorkflowManagement.MainlineBuildRequestWorkflowSR.IPMBuildRequestWorkflow>(
+                (binding, address) => new Server.WorkflowManagement.MainlineBuildRequestWorkflowSR.PMBuildRequestWorkflowClient(binding, address).PMBuildRequest(new Server.PcuBuildRequestMessage()))[0]);
+        }
+
+        [Fact]
+        public void PcuBuildWorkflowManagingServiceRefreshesTheSignOffLevelOfTheIterationPath() {
+            Assert.Equal(new object[] { @"SQL\2008R2" }, Request<Server.PcuBuildWorkflowManagingSR.IPcuBuildWorkflowManagingService>(
+                (binding, address) => new Server.PcuBuildWorkflowManagingSR.PcuBuildWorkflowManagingServiceClient(binding, address).RefreshBuildSignOffLevel(@"SQL\2008R2")));
+        }
+
+        [Fact]
+        public void PcuReleaseMonitoringWorkflowSendsTheAddedWorkItem() {
+            Assert.IsType<Server.PcuWorkItemDetectedMessage>(Request<Server.PcuReleaseMonitoringWorkflowSR.IPcuReleaseMonitoringWorkflow>(
+                (binding, address) => new Server.PcuReleaseMonitoringWorkflowSR.PcuReleaseMonitoringWorkflowClient(binding, address).WorkItemAdded(new Server.PcuWorkItemDetectedMessage()))[0]);
+        }
+
+        [Fact]
+        public void HotfixBuildWorkflowManagingServiceSerializesToThePath() {
+            Assert.Equal(new object[] { "build.xml" }, Request<Server.Upgrade.UpgradeBuildWorkflowSR.IHotfixBuildWorkflowManagingService>(
+                (binding, address) => new Server.Upgrade.UpgradeBuildWorkflowSR.HotfixBuildWorkflowManagingServiceClient(binding, address).SerializeDataToXml("build.xml")));
+        }
+
+        [Fact]
+        public void SRWorkflowSendsABuildMessageWhereItsBaseIsDeclared() {
+            Assert.IsType<Server.SRMessageForBuild>(Request<Server.WorkflowServiceSR.ISRWorkflow>(
+                (binding, address) => new Server.WorkflowServiceSR.SRWorkflowClient(binding, address).ConfirmReassignment(new Server.SRMessageForBuild()))[0]);
         }
     }
 }
