@@ -67,10 +67,7 @@ namespace BackEnd.Stubs {
         /// <summary>Starts a stand-in for the contract on 127.0.0.1, on the port given or a free one.</summary>
         public static ServiceStandIn Start(Type contractType, int port = 0) {
             var standIn = new ServiceStandIn(contractType);
-            // One at a time: a new ServiceHost reads the configuration, which Mono does not guard against parallel tests.
-            lock (typeof(ServiceStandIn)) {
-                standIn.Open(port == 0 ? FreePort() : port);
-            }
+            standIn.Open(port == 0 ? FreePort() : port);
             return standIn;
         }
 
