@@ -1,8 +1,9 @@
 // Stand-in for the remote services that BackEnd's generated clients call: the real services are not here.
 // One generic host serves any contract type of BackEnd on a loopback address. It finds the called operation by
 // the request's Action in ContractDescription.GetContract(contract), reads the request's body parts and builds
-// every reply part from them: the first request value of the part's type, for a string the request's strings
-// joined, else a new instance of the type whose members are filled the same way. It keeps the last request.
+// every reply part, and every member of it, from them: the first request value of its type, else a value computed
+// from the request's strings and numbers (see Build), a list with one element, or a new instance whose members are
+// built the same way. It keeps the last request.
 // A duplex contract (one with a CallbackContract) is served over NetTcpBinding instead; on the first request of each
 // session the stand-in calls each callback operation back once, its values built from that request the same way.
 using System;
@@ -156,7 +157,7 @@ namespace BackEnd.Stubs {
         }
 
         KeyValuePair<MessagePartDescription, object> Part(MessagePartDescription part, List<object> flat) {
-            return new KeyValuePair<MessagePartDescription, object>(part, Build(part.Type, flat, true));
+            return new KeyValuePair<MessagePartDescription, object>(part, Build(part.Type, flat, false, new HashSet<Type>()));
         }
 
         static bool UsesXmlSerializer(OperationDescription operation) {
@@ -196,11 +197,14 @@ namespace BackEnd.Stubs {
         }
 
         static XmlSerializer XmlSerializerFor(MessagePartDescription part) {
+            return new XmlSerializer(part.Type, new XmlRootAttribute(part.Name) { Namespace = XmlNamespace(part) });
+        }
+
+        static string XmlNamespace(MessagePartDescription part) {
             // A message contract member marked [XmlElement(Form = Unqualified)] stands in no namespace on the wire.
             var element = part.MemberInfo == null ? null
                 : (XmlElementAttribute)Attribute.GetCustomAttribute(part.MemberInfo, typeof(XmlElementAttribute));
-            string ns = element != null && element.Form == System.Xml.Schema.XmlSchemaForm.Unqualified ? "" : part.Namespace;
-            return new XmlSerializer(part.Type, new XmlRootAttribute(part.Name) { Namespace = ns });
+            return element != null && element.Form == System.Xml.Schema.XmlSchemaForm.Unqualified ? "" : part.Namespace;
         }
 
         static DataContractSerializer DataContractSerializerFor(MessagePartDescription part, OperationDescription operation) {
@@ -227,35 +231,136 @@ namespace BackEnd.Stubs {
             return flat;
         }
 
-        static object Build(Type type, List<object> flat, bool fill) {
+        /// <summary>
+        /// A value of the type built from the request's values. Inside the element of a list, lists stay empty, and
+        /// an object whose type is being built further out is left unfilled: both bound the depth.
+        /// </summary>
+        static object Build(Type type, List<object> flat, bool inList, HashSet<Type> building) {
             if (type == typeof(string)) {
-                return string.Join(" ", flat.OfType<string>());
+                return Text(flat);
             }
             object match = flat.FirstOrDefault(type.IsInstanceOfType);
             if (match != null) {
                 return match;
             }
-            if (type.IsArray) {
-                return Array.CreateInstance(type.GetElementType(), 0);
+            if (Nullable.GetUnderlyingType(type) != null) {
+                return Build(Nullable.GetUnderlyingType(type), flat, inList, building);
+            }
+            if (type.IsEnum) {
+                // An enum with no defined value has no value that can be sent.
+                Array defined = Enum.GetValues(type);
+                return defined.Length == 0 ? null : defined.GetValue((int)(Math.Abs(Number(flat)) % defined.Length));
+            }
+            if (type == typeof(bool)) {
+                return Number(flat) > 0;
+            }
+            if (type == typeof(Guid)) {
+                using (var md5 = System.Security.Cryptography.MD5.Create()) {
+                    return new Guid(md5.ComputeHash(System.Text.Encoding.UTF8.GetBytes(Text(flat))));
+                }
+            }
+            if (type == typeof(DateTime)) {
+                return new DateTime(2000, 1, 1).AddDays(Number(flat));
+            }
+            if (type == typeof(decimal) || (type.IsPrimitive && type != typeof(char) && type != typeof(IntPtr) && type != typeof(UIntPtr))) {
+                // A number past the range of the type wraps around into it.
+                double number = Number(flat);
+                double max = Convert.ToDouble(type.GetField("MaxValue").GetValue(null));
+                double min = Convert.ToDouble(type.GetField("MinValue").GetValue(null));
+                return Convert.ChangeType(number > max || number < min ? Math.Abs(number) % (max + 1) : number, type);
             }
             if (type.IsValueType) {
                 return Activator.CreateInstance(type);
             }
+            if (type == typeof(XmlElement)) {
+                XmlElement element = new XmlDocument().CreateElement("Result");
+                element.InnerText = Text(flat);
+                return element;
+            }
+            if (typeof(System.Data.DataSet).IsAssignableFrom(type)) {
+                var dataSet = (System.Data.DataSet)Activator.CreateInstance(type);
+                System.Data.DataTable table = dataSet.Tables.Add();
+                string[] strings = flat.OfType<string>().ToArray();
+                foreach (string text in strings) {
+                    table.Columns.Add();
+                }
+                table.Rows.Add(strings);
+                return dataSet;
+            }
+            if (type == typeof(TimeZoneInfo)) {
+                // A zone needs an id: without strings, the request's other values name it.
+                string id = Text(flat).Length > 0 ? Text(flat) : string.Join(" ", flat);
+                return TimeZoneInfo.CreateCustomTimeZone(id, TimeSpan.Zero, id, id);
+            }
+            if (type.IsArray) {
+                object element = inList ? null : Build(type.GetElementType(), flat, true, building);
+                Array array = Array.CreateInstance(type.GetElementType(), element == null ? 0 : 1);
+                if (element != null) {
+                    array.SetValue(element, 0);
+                }
+                return array;
+            }
             if (type.IsAbstract || type.IsInterface) {
                 return null;
+            }
+            Type dictionary = Generic(type, typeof(IDictionary<,>));
+            Type collection = Generic(type, typeof(ICollection<>));
+            if (collection != null && type.GetConstructor(Type.EmptyTypes) == null) {
+                // A read-only collection is made around a list of its elements.
+                Type element = collection.GetGenericArguments()[0];
+                return Activator.CreateInstance(type, Build(typeof(List<>).MakeGenericType(element), flat, inList, building));
             }
             object instance = type.GetConstructor(Type.EmptyTypes) != null
                 ? Activator.CreateInstance(type)
                 : FormatterServices.GetUninitializedObject(type);
-            if (fill && IsComposite(type)) {
-                foreach (MemberInfo member in Members(type)) {
-                    Type memberType = member is FieldInfo ? ((FieldInfo)member).FieldType : ((PropertyInfo)member).PropertyType;
-                    if (memberType == typeof(string) || flat.Any(memberType.IsInstanceOfType)) {
-                        Set(member, instance, Build(memberType, flat, false));
+            // A list or dictionary whose element or entry can't be built stays empty.
+            if (dictionary != null && !inList) {
+                Type[] entry = dictionary.GetGenericArguments();
+                object[] pair = { Build(entry[0], flat, true, building), Build(entry[1], flat, true, building) };
+                if (pair[0] != null && pair[1] != null) {
+                    dictionary.GetMethod("Add").Invoke(instance, pair);
+                }
+            } else if (collection != null && dictionary == null && !inList) {
+                object element = Build(collection.GetGenericArguments()[0], flat, true, building);
+                if (element != null) {
+                    collection.GetMethod("Add").Invoke(instance, new[] { element });
+                }
+            } else if (IsComposite(type) && building.Add(type)) {
+                try {
+                    foreach (MemberInfo member in Members(type)) {
+                        Type memberType = member is FieldInfo ? ((FieldInfo)member).FieldType : ((PropertyInfo)member).PropertyType;
+                        if (memberType == typeof(ExtensionDataObject)) {
+                            continue;
+                        }
+                        object value = Build(memberType, flat, inList, building);
+                        if (value == null && memberType.IsValueType && Nullable.GetUnderlyingType(memberType) == null) {
+                            // A member that can't be given a value leaves the object unbuilt.
+                            return null;
+                        }
+                        Set(member, instance, value);
                     }
+                } finally {
+                    building.Remove(type);
                 }
             }
             return instance;
+        }
+
+        /// <summary>The request's strings, joined.</summary>
+        static string Text(List<object> flat) {
+            return string.Join(" ", flat.OfType<string>());
+        }
+
+        /// <summary>The length of the request's joined strings plus the request's numbers.</summary>
+        static double Number(List<object> flat) {
+            return Text(flat).Length + flat.Where(v => v is decimal || (v.GetType().IsPrimitive && !(v is bool) && !(v is char)))
+                .Sum(v => Convert.ToDouble(v));
+        }
+
+        /// <summary>The closed form of the generic interface that the type implements, or null.</summary>
+        static Type Generic(Type type, Type definition) {
+            return type.GetInterfaces().Concat(new[] { type })
+                .FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == definition);
         }
 
         static bool IsComposite(Type type) {
@@ -308,7 +413,13 @@ namespace BackEnd.Stubs {
                     writer.WriteStartElement(wrapperName, wrapperNamespace);
                 }
                 foreach (var part in parts) {
-                    if (xml) {
+                    if (xml && part.Value is XmlElement) {
+                        // Mono's XmlSerializer writes no XmlElement as a root: it goes inside an element named for the
+                        // part, where the client reads it.
+                        writer.WriteStartElement(part.Key.Name, XmlNamespace(part.Key));
+                        ((XmlElement)part.Value).WriteTo(writer);
+                        writer.WriteEndElement();
+                    } else if (xml) {
                         XmlSerializerFor(part.Key).Serialize(writer, part.Value);
                     } else {
                         DataContractSerializerFor(part.Key, operation).WriteObject(writer, part.Value);

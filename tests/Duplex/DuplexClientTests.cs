@@ -62,10 +62,10 @@ namespace BackEnd.Tests.Duplex {
                 var factory = new DuplexChannelFactory<IControlCenter>(new InstanceContext(sink), standIn.Binding, new EndpointAddress(standIn.Address));
                 IControlCenter center = factory.CreateChannel();
                 var patient = new Patient("N0001");
-                Assert.False(center.StartMainline(patient, 7));
+                Assert.True(center.StartMainline(patient, 7));
                 Assert.True(sink.Received.WaitOne(Wait));
-                Assert.Equal(0, sink.Rate);
-                Assert.False(center.EndMainline(patient, 7));
+                Assert.Equal(7, sink.Rate);
+                Assert.True(center.EndMainline(patient, 7));
                 Assert.Equal(7, standIn.LastRequest[1]);
                 factory.Abort();
             }

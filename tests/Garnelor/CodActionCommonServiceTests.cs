@@ -28,6 +28,7 @@ namespace BackEnd.Tests.Garnelor {
             using (var standIn = ServiceStandIn.Start(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ICommonService))) {
                 var client = new Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.CommonServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
                 string description;
+                // GetState sends no value, so the reply is built from none: the first state and no text.
                 Assert.Equal(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ServiceState.Agent, client.GetState(out description));
                 Assert.Equal("", description);
             }

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace BackEnd.Tests.Garnelor {
 
-    // Issue 4: the data-access client of 026.
+    // The data-access client of 026.
     public class DataAccessClientTests {
 
         [Fact]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace BackEnd.Tests.Garnelor {
 
-    // Issue 4: the general-process client (031), the fourteen hotfix workflow clients (032-045) and the
+    // The general-process client (031), the fourteen hotfix workflow clients (032-045) and the
     // hotfix workflow managing client (046). Each sends its message through the service stand-in.
     public class HotfixWorkflowClientTests {
 
@@ -63,7 +63,7 @@ namespace BackEnd.Tests.Garnelor {
         [Fact]
         public void OnboardingClientStartsTheWorkflow() {
             var request = Send<Microsoft.SqlServer.InternalTools.Garnelor.Server.HotfixOnboardingWorkflowSR.IHotfixOnboardingWorkflow>((b, a) =>
-                Assert.Equal(Guid.Empty, new Microsoft.SqlServer.InternalTools.Garnelor.Server.HotfixOnboardingWorkflowSR.HotfixOnboardingWorkflowClient(b, a)
+                Assert.NotEqual(Guid.Empty, new Microsoft.SqlServer.InternalTools.Garnelor.Server.HotfixOnboardingWorkflowSR.HotfixOnboardingWorkflowClient(b, a)
                     .Start(new StartSRMessage())));
             Assert.IsType<StartSRMessage>(Assert.Single(request));
         }

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace BackEnd.Tests.Garnelor {
 
-    // Issue 4: the SR (MSE) client of 058 and the send-mail client of 067.
+    // The SR (MSE) client of 058 and the send-mail client of 067.
     public class MailAndMseClientTests {
 
         [Fact]

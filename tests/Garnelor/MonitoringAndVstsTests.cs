@@ -5,7 +5,7 @@ using Xunit;
 
 namespace BackEnd.Tests.Garnelor {
 
-    // Issue 4: the two IMonitoringService contracts (056, 057; no client class, so through ChannelFactory)
+    // The two IMonitoringService contracts (056, 057; no client class, so through ChannelFactory)
     // and the two VSTSServiceClients (080, 081).
     public class MonitoringAndVstsTests {
 
@@ -13,6 +13,7 @@ namespace BackEnd.Tests.Garnelor {
         public void MonitoringServiceTakesABuildTaskAsItsKnownTaskType() {
             using (var standIn = ServiceStandIn.Start(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.MonitoringServiceSR.IMonitoringService)))
             using (var factory = new ChannelFactory<Microsoft.SqlServer.InternalTools.Garnelor.Server.MonitoringServiceSR.IMonitoringService>(standIn.Binding, new EndpointAddress(standIn.Address))) {
+                // A task has no members, so the reply counts no strings or numbers from it.
                 Assert.Equal(0, factory.CreateChannel().Request(new BuildTask()));
                 Assert.IsType<BuildTask>(Assert.Single(standIn.LastRequest));
             }
@@ -22,6 +23,7 @@ namespace BackEnd.Tests.Garnelor {
         public void MonitorServiceTakesATfsReminderTaskAsItsKnownTaskType() {
             using (var standIn = ServiceStandIn.Start(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Server.MonitorServiceSR.IMonitoringService)))
             using (var factory = new ChannelFactory<Microsoft.SqlServer.InternalTools.Garnelor.Server.MonitorServiceSR.IMonitoringService>(standIn.Binding, new EndpointAddress(standIn.Address))) {
+                // A task has no members, so the reply counts no strings or numbers from it.
                 Assert.Equal(0, factory.CreateChannel().Request(new TfsReminderTask()));
                 Assert.IsType<TfsReminderTask>(Assert.Single(standIn.LastRequest));
             }

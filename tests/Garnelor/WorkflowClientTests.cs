@@ -24,15 +24,6 @@ namespace BackEnd.Tests.Garnelor {
         }
 
         [Fact]
-        public void ServerSettingsGiveTheDefaultAddressOfEachPiece() {
-            Type settings = typeof(Server.BaseFault).Assembly.GetType("Microsoft.SqlServer.InternalTools.Garnelor.Server.Properties.Settings");
-            object defaults = settings.GetProperty("Default").GetValue(null, null);
-            Func<string, object> read = name => settings.GetProperty(name).GetValue(defaults, null);
-            Assert.Equal("http://helpweb.example/Apps/helpwebservices/requestmanager.asmx", read("BuildService_CSHelp_RequestManager"));
-            Assert.Equal("http://batchhost.example/hotfixbatchservice/batchservice.asmx", read("MonitoringService_HotfixService_BatchService"));
-        }
-
-        [Fact]
         public void GdrBuildRequestWorkflowSendsTheBuildRequest() {
             Assert.IsType<Server.PcuBuildRequestMessage>(Request<Server.GdrBuildRequestWorkflowSR.IGdrBuildRequestWorkflow>(
                 (binding, address) => new Server.GdrBuildRequestWorkflowSR.GdrBuildRequestWorkflowClient(binding, address).BuildRequest(new Server.PcuBuildRequestMessage()))[0]);

@@ -1,20 +1,19 @@
 using System.ServiceModel;
-using System.Threading;
 using BackEnd.Stubs;
 using Xunit;
+using static BackEnd.Tests.Completion;
 
 namespace BackEnd.Tests.Other {
 
     public class OtherClientTests {
 
         [Fact]
-        public void FullTextSearchClientCountsFromTheCondition() {
+        public void FullTextSearchClientFindsTheKeywordsOfTheCondition() {
             using (var standIn = ServiceStandIn.Start(typeof(Test.TestServices.IFullTextSearchService))) {
                 var client = new Test.TestServices.FullTextSearchServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
                 int total;
                 var results = client.FullTextSearch(out total, new Test.TestServices.FullTextSearchCondition { PageIndex = 3, SearchKeywords = "wcf" });
-                Assert.Equal(3, total);
-                Assert.Empty(results);
+                Assert.Equal("wcf", Assert.Single(results).Title);
             }
         }
 
@@ -49,43 +48,31 @@ namespace BackEnd.Tests.Other {
 
         [Fact]
         public void PleskClientDeletesTheLoginAsync() {
-            using (var standIn = ServiceStandIn.Start(typeof(Rallevia.CRM.Web.ServicePleskAPI.PleskAPIServiceSoap)))
-            using (var done = new ManualResetEvent(false)) {
+            using (var standIn = ServiceStandIn.Start(typeof(Rallevia.CRM.Web.ServicePleskAPI.PleskAPIServiceSoap))) {
                 var client = new Rallevia.CRM.Web.ServicePleskAPI.PleskAPIServiceSoapClient(standIn.Binding, new EndpointAddress(standIn.Address));
-                Rallevia.CRM.Web.ServicePleskAPI.DeleteUserCompletedEventArgs reply = null;
-                client.DeleteUserCompleted += (sender, e) => { reply = e; done.Set(); };
-                client.DeleteUserAsync("secret", "ada");
-                Assert.True(done.WaitOne(30000));
-                Assert.Null(reply.Error);
+                var reply = Complete<Rallevia.CRM.Web.ServicePleskAPI.DeleteUserCompletedEventArgs>(h => client.DeleteUserCompleted += h,
+                    () => client.DeleteUserAsync("secret", "ada"));
                 Assert.Equal("secret ada", reply.Result);
             }
         }
 
         [Fact]
         public void DorneRelServiceClientGetsTheBalanceAsync() {
-            using (var standIn = ServiceStandIn.Start(typeof(DorneRel.Client.WCFService.IService)))
-            using (var done = new ManualResetEvent(false)) {
+            using (var standIn = ServiceStandIn.Start(typeof(DorneRel.Client.WCFService.IService))) {
                 var client = new DorneRel.Client.WCFService.ServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
-                DorneRel.Client.WCFService.GetBalanceCompletedEventArgs reply = null;
-                client.GetBalanceCompleted += (sender, e) => { reply = e; done.Set(); };
-                client.GetBalanceAsync("<dealer id=\"7\"/>");
-                Assert.True(done.WaitOne(30000));
-                Assert.Null(reply.Error);
+                var reply = Complete<DorneRel.Client.WCFService.GetBalanceCompletedEventArgs>(h => client.GetBalanceCompleted += h,
+                    () => client.GetBalanceAsync("<dealer id=\"7\"/>"));
                 Assert.Equal("<dealer id=\"7\"/>", reply.Result);
             }
         }
 
         [Fact]
         public void WCFSystemClientListsTheAttributesAsync() {
-            using (var standIn = ServiceStandIn.Start(typeof(SolbeLia.WCFSystem.WCFSystem)))
-            using (var done = new ManualResetEvent(false)) {
+            using (var standIn = ServiceStandIn.Start(typeof(SolbeLia.WCFSystem.WCFSystem))) {
                 var client = new SolbeLia.WCFSystem.WCFSystemClient(standIn.Binding, new EndpointAddress(standIn.Address));
-                SolbeLia.WCFSystem.MAttribute_GetListParamCompletedEventArgs reply = null;
-                client.MAttribute_GetListParamCompleted += (sender, e) => { reply = e; done.Set(); };
-                client.MAttribute_GetListParamAsync(new SolbeLia.WCFSystem.WCFParam { AttributeValue = "colour" });
-                Assert.True(done.WaitOne(30000));
-                Assert.Null(reply.Error);
-                Assert.Empty(reply.Result);
+                var reply = Complete<SolbeLia.WCFSystem.MAttribute_GetListParamCompletedEventArgs>(h => client.MAttribute_GetListParamCompleted += h,
+                    () => client.MAttribute_GetListParamAsync(new SolbeLia.WCFSystem.WCFParam { AttributeValue = "colour" }));
+                Assert.Single(reply.Result);
                 Assert.Equal("colour", ((SolbeLia.WCFSystem.WCFParam)standIn.LastRequest[0]).AttributeValue);
             }
         }

@@ -1,24 +1,12 @@
 using System;
-using System.ComponentModel;
 using System.ServiceModel;
-using System.Threading;
 using BackEnd.Stubs;
 using Xunit;
+using static BackEnd.Tests.Completion;
 
 namespace BackEnd.Tests.Silverlight {
 
     public class SilverlightClientTests {
-
-        /// <summary>Subscribes to the client's XxxCompleted event, calls XxxAsync and waits for the event.</summary>
-        static TArgs Completed<TArgs>(Action<EventHandler<TArgs>> subscribe, Action callAsync) where TArgs : AsyncCompletedEventArgs {
-            TArgs args = null;
-            var done = new ManualResetEvent(false);
-            subscribe((sender, e) => { args = e; done.Set(); });
-            callAsync();
-            Assert.True(done.WaitOne(TimeSpan.FromSeconds(30)), "the Completed event did not come");
-            Assert.Null(args.Error);
-            return args;
-        }
 
         [Fact]
         public void ServiceTestDownloadsTheString() {
@@ -35,9 +23,9 @@ namespace BackEnd.Tests.Silverlight {
         public void MyServiceClientSearchesData() {
             using (var standIn = ServiceStandIn.Start(typeof(SilverlightDemo.MyServiceReference.MyService))) {
                 var client = new SilverlightDemo.MyServiceReference.MyServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
-                var e = Completed<SilverlightDemo.MyServiceReference.searchdataCompletedEventArgs>(h => client.searchdataCompleted += h,
+                var e = Complete<SilverlightDemo.MyServiceReference.searchdataCompletedEventArgs>(h => client.searchdataCompleted += h,
                     () => client.searchdataAsync(1, 10, "name", "Ada"));
-                Assert.Empty(e.Result);
+                Assert.Single(e.Result);
                 Assert.Equal(new object[] { 1, 10, "name", "Ada" }, standIn.LastRequest);
             }
         }
@@ -46,7 +34,7 @@ namespace BackEnd.Tests.Silverlight {
         public void EvraNexServiceClientGetsTheLoginSafeCode() {
             using (var standIn = ServiceStandIn.Start(typeof(EvraNex.ClientManager.EvraNexService.IEvraNexService))) {
                 var client = new EvraNex.ClientManager.EvraNexService.EvraNexServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
-                var e = Completed<EvraNex.ClientManager.EvraNexService.GetLoginSafeCodeCompletedEventArgs>(h => client.GetLoginSafeCodeCompleted += h,
+                var e = Complete<EvraNex.ClientManager.EvraNexService.GetLoginSafeCodeCompletedEventArgs>(h => client.GetLoginSafeCodeCompleted += h,
                     () => client.GetLoginSafeCodeAsync("ada", "sign"));
                 Assert.Equal("ada sign", e.Result.ResultDescription);
             }
@@ -56,7 +44,7 @@ namespace BackEnd.Tests.Silverlight {
         public void AdminServiceClientResetsThePassword() {
             using (var standIn = ServiceStandIn.Start(typeof(EvraNex.Admin.AdminServiceReference.IAdminService))) {
                 var client = new EvraNex.Admin.AdminServiceReference.AdminServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
-                var e = Completed<EvraNex.ClientManager.EvraNexService.ResetPasswordCompletedEventArgs>(h => client.ResetPasswordCompleted += h,
+                var e = Complete<EvraNex.ClientManager.EvraNexService.ResetPasswordCompletedEventArgs>(h => client.ResetPasswordCompleted += h,
                     () => client.ResetPasswordAsync("ada", "ada@example.org"));
                 Assert.Equal("ada ada@example.org", e.Result.ResultDescription);
             }
@@ -66,9 +54,9 @@ namespace BackEnd.Tests.Silverlight {
         public void ManagerBllClientValidatesTheLogin() {
             using (var standIn = ServiceStandIn.Start(typeof(Ordering.ManagerBll.svc.IManagerBll))) {
                 var client = new Ordering.ManagerBll.svc.ManagerBllClient(standIn.Binding, new EndpointAddress(standIn.Address));
-                var e = Completed<Ordering.ManagerBll.svc.LoginValidateCompletedEventArgs>(h => client.LoginValidateCompleted += h,
+                var e = Complete<Ordering.ManagerBll.svc.LoginValidateCompletedEventArgs>(h => client.LoginValidateCompleted += h,
                     () => client.LoginValidateAsync("ada", "secret"));
-                Assert.False(e.Result);
+                Assert.True(e.Result);
                 Assert.Equal(new object[] { "ada", "secret" }, standIn.LastRequest);
             }
         }
@@ -77,7 +65,7 @@ namespace BackEnd.Tests.Silverlight {
         public void DalriNorClientAuthenticatesThroughTheContractsOperation() {
             using (var standIn = ServiceStandIn.Start(typeof(EMagazineApp.DalriNor.IDalriNor))) {
                 var client = new EMagazineApp.DalriNor.DalriNorClient(standIn.Binding, new EndpointAddress(standIn.Address));
-                var e = Completed<EMagazineApp.DalriNor.AuthenticateVelnemexCompletedEventArgs>(h => client.AuthenticateVelnemexCompleted += h,
+                var e = Complete<EMagazineApp.DalriNor.AuthenticateVelnemexCompletedEventArgs>(h => client.AuthenticateVelnemexCompleted += h,
                     () => client.AuthenticateVelnemexAsync("ada", "pw", "c1", "2.0", "north"));
                 Assert.Equal("ada pw c1 2.0 north", e.Result);
                 Assert.Equal("http://tempuri.org/IDalriNor/AuthenticateStockstar", standIn.LastAction);
@@ -88,9 +76,9 @@ namespace BackEnd.Tests.Silverlight {
         public void CubeServicesSoapClientGetsTheDimensions() {
             using (var standIn = ServiceStandIn.Start(typeof(SLCube.CubeServiceReference.CubeServicesSoap))) {
                 var client = new SLCube.CubeServiceReference.CubeServicesSoapClient(standIn.Binding, new EndpointAddress(standIn.Address));
-                var e = Completed<SLCube.CubeServiceReference.GetDimsCompletedEventArgs>(h => client.GetDimsCompleted += h,
+                var e = Complete<SLCube.CubeServiceReference.GetDimsCompletedEventArgs>(h => client.GetDimsCompleted += h,
                     () => client.GetDimsAsync("sales"));
-                Assert.Null(e.Result); // no request value is a list of DimensionInfo, so the reply carries none
+                Assert.Single(e.Result);
                 Assert.Equal("sales", ((SLCube.CubeServiceReference.GetDimsRequestBody)standIn.LastRequest[0]).cubename);
             }
         }
@@ -99,7 +87,7 @@ namespace BackEnd.Tests.Silverlight {
         public void WidgetServiceSoapClientExpandsTheWidget() {
             using (var standIn = ServiceStandIn.Start(typeof(Dropthings.DiggSilverlight.DropthingsWebService.WidgetServiceSoap))) {
                 var client = new Dropthings.DiggSilverlight.DropthingsWebService.WidgetServiceSoapClient(standIn.Binding, new EndpointAddress(standIn.Address));
-                var e = Completed<Dropthings.DiggSilverlight.DropthingsWebService.ExpandWidgetInstanceCompletedEventArgs>(h => client.ExpandWidgetInstanceCompleted += h,
+                var e = Complete<Dropthings.DiggSilverlight.DropthingsWebService.ExpandWidgetInstanceCompletedEventArgs>(h => client.ExpandWidgetInstanceCompleted += h,
                     () => client.ExpandWidgetInstanceAsync(7, "http://example.org/page"));
                 Assert.Equal("http://example.org/page", e.Result);
                 Assert.Equal(7, ((Dropthings.DiggSilverlight.DropthingsWebService.ExpandWidgetInstanceRequestBody)standIn.LastRequest[0]).widgetId);
@@ -110,7 +98,7 @@ namespace BackEnd.Tests.Silverlight {
         public void AdminService2ClientLogsTheUserOut() {
             using (var standIn = ServiceStandIn.Start(typeof(SYRARIA.Manager.AdminService2Reference.IAdminService2))) {
                 var client = new SYRARIA.Manager.AdminService2Reference.AdminService2Client(standIn.Binding, new EndpointAddress(standIn.Address));
-                var e = Completed<SYRARIA.Manager.AdminService2Reference.UserLogoutCompletedEventArgs>(h => client.UserLogoutCompleted += h,
+                var e = Complete<SYRARIA.Manager.AdminService2Reference.UserLogoutCompletedEventArgs>(h => client.UserLogoutCompleted += h,
                     () => client.UserLogoutAsync(7, "r1"));
                 Assert.Equal("r1", e.Result.RandomCk);
                 Assert.Equal(new object[] { 7, "r1" }, standIn.LastRequest);
@@ -121,7 +109,7 @@ namespace BackEnd.Tests.Silverlight {
         public void DataServiceClientGetsTheWarningResponse() {
             using (var standIn = ServiceStandIn.Start(typeof(SLWarning.DataAccessWCF.DataService))) {
                 var client = new SLWarning.DataAccessWCF.DataServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
-                var e = Completed<SLWarning.DataAccessWCF.GetWarnResponseCompletedEventArgs>(h => client.GetWarnResponseCompleted += h,
+                var e = Complete<SLWarning.DataAccessWCF.GetWarnResponseCompletedEventArgs>(h => client.GetWarnResponseCompleted += h,
                     () => client.GetWarnResponseAsync("red"));
                 Assert.Equal("red", e.Result.ywr_name);
             }

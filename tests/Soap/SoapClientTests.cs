@@ -1,30 +1,11 @@
-using System;
-using System.ComponentModel;
 using System.ServiceModel;
-using System.Threading;
 using BackEnd.Stubs;
 using Xunit;
+using static BackEnd.Tests.Completion;
 
 namespace BackEnd.Tests.Soap {
 
     public class SoapClientTests {
-
-        /// <summary>Calls an event-based XxxAsync operation and waits for its XxxCompleted.</summary>
-        static T Complete<T>(Action<EventHandler<T>> subscribe, Action call) where T : AsyncCompletedEventArgs {
-            T args = null;
-            var done = new ManualResetEvent(false);
-            subscribe((sender, e) => { args = e; done.Set(); });
-            SynchronizationContext context = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(null);
-            try {
-                call();
-            } finally {
-                SynchronizationContext.SetSynchronizationContext(context);
-            }
-            Assert.True(done.WaitOne(TimeSpan.FromSeconds(30)), "no " + typeof(T).Name);
-            Assert.Null(args.Error);
-            return args;
-        }
 
         [Fact]
         public void AddInvoiceClientGetsTheQuantity() {
@@ -83,7 +64,7 @@ namespace BackEnd.Tests.Soap {
                 var e = Complete<SYDARO.PregnantService.GetSearchPregnantCompletedEventArgs>(h => client.GetSearchPregnantCompleted += h,
                     () => client.GetSearchPregnantAsync("Ada"));
                 Assert.Equal("Ada", ((SYDARO.PregnantService.GetSearchPregnantRequestBody)standIn.LastRequest[0]).sPregnantName);
-                Assert.Null(e.Result); // no request value is a list of ModelPregnant, so the reply carries none
+                Assert.Single(e.Result);
             }
         }
 
@@ -96,7 +77,9 @@ namespace BackEnd.Tests.Soap {
                 var body = (SYDARO.ReadDataService.ParseDataFileToListRequestBody)standIn.LastRequest[0];
                 Assert.Equal("mill.dat", body.path);
                 Assert.Equal(2, body.page);
-                Assert.Empty(e.Result); // no request value is a DataPacket, so the reply carries none
+                var packet = Assert.Single(e.Result);
+                Assert.Equal("mill.dat", packet.SendHexRemoveSpace);
+                Assert.Equal(2, packet.DataLength);
             }
         }
 

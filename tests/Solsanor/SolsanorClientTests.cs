@@ -1,33 +1,19 @@
-using System;
 using System.Collections.ObjectModel;
-using System.ComponentModel;
 using System.ServiceModel;
-using System.Threading;
-using System.Threading.Tasks;
 using BackEnd.Stubs;
 using Xunit;
+using static BackEnd.Tests.Completion;
 
 namespace BackEnd.Tests.Solsanor {
 
     public class SolsanorClientTests {
-
-        /// <summary>Subscribes to a client's XxxCompleted, calls XxxAsync off the test's context, waits for the reply.</summary>
-        internal static TArgs Complete<TArgs>(Action<EventHandler<TArgs>> subscribe, Action call) where TArgs : AsyncCompletedEventArgs {
-            TArgs args = null;
-            var done = new ManualResetEvent(false);
-            subscribe((sender, e) => { args = e; done.Set(); });
-            Task.Run(call).Wait();
-            Assert.True(done.WaitOne(TimeSpan.FromSeconds(30)), "no reply within 30 s");
-            Assert.Null(args.Error);
-            return args;
-        }
 
         [Fact]
         public void FujiakaContractAsksForTheItemsOfAnId() {
             using (var standIn = ServiceStandIn.Start(typeof(SOLSANOR.FujiakaService.IFujiakaService))) {
                 var factory = new ChannelFactory<SOLSANOR.FujiakaService.IFujiakaService>(standIn.Binding, new EndpointAddress(standIn.Address));
                 var channel = factory.CreateChannel();
-                Assert.Empty(channel.Endfujiaka(channel.Beginfujiaka("7", null, null)));
+                Assert.Single(channel.Endfujiaka(channel.Beginfujiaka("7", null, null)));
                 Assert.Equal(new object[] { "7" }, standIn.LastRequest);
                 factory.Abort();
             }
@@ -49,7 +35,7 @@ namespace BackEnd.Tests.Solsanor {
                 var client = new SOLSANOR.JieDanService.JDServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
                 var e = Complete<SOLSANOR.JieDanService.GetSaleRecordCompletedEventArgs>(h => client.GetSaleRecordCompleted += h,
                     () => client.GetSaleRecordAsync("2026-12-01", "2026-12-13", "A", "127.0.0.1"));
-                Assert.Empty(e.Result);
+                Assert.Single(e.Result);
                 Assert.Equal(new object[] { "2026-12-01", "2026-12-13", "A", "127.0.0.1" }, standIn.LastRequest);
             }
         }
@@ -81,7 +67,7 @@ namespace BackEnd.Tests.Solsanor {
                 var client = new SOLSANOR.UpDateItemService.UpDateItemServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
                 var e = Complete<SOLSANOR.UpDateItemService.getAllHuiXiangmuCompletedEventArgs>(h => client.getAllHuiXiangmuCompleted += h,
                     () => client.getAllHuiXiangmuAsync("K01"));
-                Assert.Empty(e.Result);
+                Assert.Single(e.Result);
                 Assert.Equal(new object[] { "K01" }, standIn.LastRequest);
             }
         }
@@ -103,7 +89,7 @@ namespace BackEnd.Tests.Solsanor {
         public void WsrClientGetsTheMasterStatus() {
             using (var standIn = ServiceStandIn.Start(typeof(PrinoTro.ERP.EPM.WsrService.IWsrService))) {
                 var client = new PrinoTro.ERP.EPM.WsrService.WsrServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
-                var e = SolsanorClientTests.Complete<PrinoTro.ERP.EPM.WsrService.GetMasterStatusCompletedEventArgs>(h => client.GetMasterStatusCompleted += h,
+                var e = Complete<PrinoTro.ERP.EPM.WsrService.GetMasterStatusCompletedEventArgs>(h => client.GetMasterStatusCompleted += h,
                     () => client.GetMasterStatusAsync("ada", "secret", "2026-12-07"));
                 Assert.Equal("ada secret 2026-12-07", e.Result);
             }
