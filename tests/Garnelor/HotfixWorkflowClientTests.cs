@@ -1,23 +1,13 @@
 using System;
-using System.ServiceModel;
-using System.ServiceModel.Channels;
-using BackEnd.Stubs;
 using Microsoft.SqlServer.InternalTools.Garnelor.Server;
 using Xunit;
+using static BackEnd.Tests.Garnelor.StandInCall;
 
 namespace BackEnd.Tests.Garnelor {
 
     // The general-process client (031), the fourteen hotfix workflow clients (032-045) and the
     // hotfix workflow managing client (046). Each sends its message through the service stand-in.
     public class HotfixWorkflowClientTests {
-
-        /// <summary>Starts the stand-in for the contract, makes the call and gives back the request it got.</summary>
-        static object[] Send<TContract>(Action<Binding, EndpointAddress> call) {
-            using (var standIn = ServiceStandIn.Start(typeof(TContract))) {
-                call(standIn.Binding, new EndpointAddress(standIn.Address));
-                return standIn.LastRequest;
-            }
-        }
 
         [Fact]
         public void GeneralProcessClientSendsADerivedActivityMessageAsItsKnownType() {
