@@ -289,7 +289,10 @@ namespace BackEnd.Stubs {
             }
             if (type == typeof(TimeZoneInfo)) {
                 // A zone needs an id: without strings, the request's other values name it.
-                string id = Text(flat).Length > 0 ? Text(flat) : string.Join(" ", flat);
+                string id = Text(flat);
+                if (id.Length == 0) {
+                    id = string.Join(" ", flat);
+                }
                 return TimeZoneInfo.CreateCustomTimeZone(id, TimeSpan.Zero, id, id);
             }
             if (type.IsArray) {
@@ -314,14 +317,14 @@ namespace BackEnd.Stubs {
                 ? Activator.CreateInstance(type)
                 : FormatterServices.GetUninitializedObject(type);
             // A list or dictionary whose element or entry can't be built stays empty.
-            if (dictionary != null && !inList) {
+            if (dictionary != null) {
                 Type[] entry = dictionary.GetGenericArguments();
-                object[] pair = { Build(entry[0], flat, true, building), Build(entry[1], flat, true, building) };
-                if (pair[0] != null && pair[1] != null) {
+                object[] pair = inList ? null : new[] { Build(entry[0], flat, true, building), Build(entry[1], flat, true, building) };
+                if (pair != null && pair[0] != null && pair[1] != null) {
                     dictionary.GetMethod("Add").Invoke(instance, pair);
                 }
-            } else if (collection != null && dictionary == null && !inList) {
-                object element = Build(collection.GetGenericArguments()[0], flat, true, building);
+            } else if (collection != null) {
+                object element = inList ? null : Build(collection.GetGenericArguments()[0], flat, true, building);
                 if (element != null) {
                     collection.GetMethod("Add").Invoke(instance, new[] { element });
                 }
