@@ -211,15 +211,23 @@ namespace BackEnd.Stubs {
             return new DataContractSerializer(part.Type, part.Name, part.Namespace, operation.KnownTypes);
         }
 
-        /// <summary>The request's values, and the members of each value that is an object of its own.</summary>
-        static List<object> Flatten(object[] values) {
+        /// <summary>
+        /// The request's values, the elements of each value that is a collection (the keys and values of a
+        /// dictionary), and the members of each value that is an object of its own.
+        /// </summary>
+        static List<object> Flatten(System.Collections.IEnumerable values) {
             var flat = new List<object>();
             foreach (object value in values) {
                 if (value == null) {
                     continue;
                 }
                 flat.Add(value);
-                if (IsComposite(value.GetType())) {
+                if (value is System.Collections.IDictionary) {
+                    flat.AddRange(Flatten(((System.Collections.IDictionary)value).Keys));
+                    flat.AddRange(Flatten(((System.Collections.IDictionary)value).Values));
+                } else if (value is System.Collections.ICollection) {
+                    flat.AddRange(Flatten((System.Collections.ICollection)value));
+                } else if (IsComposite(value.GetType())) {
                     foreach (MemberInfo member in Members(value.GetType())) {
                         object inner = Get(member, value);
                         if (inner != null) {
@@ -288,11 +296,7 @@ namespace BackEnd.Stubs {
                 return dataSet;
             }
             if (type == typeof(TimeZoneInfo)) {
-                // A zone needs an id: without strings, the request's other values name it.
                 string id = Text(flat);
-                if (id.Length == 0) {
-                    id = string.Join(" ", flat);
-                }
                 return TimeZoneInfo.CreateCustomTimeZone(id, TimeSpan.Zero, id, id);
             }
             if (type.IsArray) {
@@ -349,14 +353,15 @@ namespace BackEnd.Stubs {
             return instance;
         }
 
-        /// <summary>The request's strings, joined.</summary>
+        /// <summary>The request's strings, joined; without strings, its other plain values, joined.</summary>
         static string Text(List<object> flat) {
-            return string.Join(" ", flat.OfType<string>());
+            return flat.OfType<string>().Any() ? string.Join(" ", flat.OfType<string>())
+                : string.Join(" ", flat.Where(v => v.GetType().IsValueType));
         }
 
         /// <summary>The length of the request's joined strings plus the request's numbers.</summary>
         static double Number(List<object> flat) {
-            return Text(flat).Length + flat.Where(v => v is decimal || (v.GetType().IsPrimitive && !(v is bool) && !(v is char)))
+            return string.Join(" ", flat.OfType<string>()).Length + flat.Where(v => v is decimal || (v.GetType().IsPrimitive && !(v is bool) && !(v is char)))
                 .Sum(v => Convert.ToDouble(v));
         }
 
