@@ -361,8 +361,8 @@ namespace BackEnd.Stubs {
 
         /// <summary>The length of the request's joined strings plus the request's numbers.</summary>
         static double Number(List<object> flat) {
-            return string.Join(" ", flat.OfType<string>()).Length + flat.Where(v => v is decimal || (v.GetType().IsPrimitive && !(v is bool) && !(v is char)))
-                .Sum(v => Convert.ToDouble(v));
+            return string.Join(" ", flat.OfType<string>()).Length
+                + flat.Where(v => v is decimal || (v.GetType().IsPrimitive && !(v is bool) && !(v is char))).Sum(v => Convert.ToDouble(v));
         }
 
         /// <summary>The closed form of the generic interface that the type implements, or null.</summary>
