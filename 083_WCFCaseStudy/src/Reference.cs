@@ -15,7 +15,7 @@ namespace WCF.CaseStudy {
         }
         
         public static bool CheckPatientID(string id) {
-            if ((!id.StartsWith("N"))) {
+            if ((!id.StartsWith("P"))) {
                 return false;
             }
             else {

@@ -61,7 +61,7 @@ namespace BackEnd.Tests.Duplex {
                 var sink = new RateSink();
                 var factory = new DuplexChannelFactory<IControlCenter>(new InstanceContext(sink), standIn.Binding, new EndpointAddress(standIn.Address));
                 IControlCenter center = factory.CreateChannel();
-                var patient = new Patient("N0001");
+                var patient = new Patient("P0001");
                 Assert.True(center.StartMainline(patient, 7));
                 Assert.True(sink.Received.WaitOne(Wait));
                 Assert.Equal(7, sink.Rate);
@@ -74,7 +74,8 @@ namespace BackEnd.Tests.Duplex {
         [Fact]
         public void PatientDoctorAndNurseCheckTheirIdPrefix() {
             Assert.Throws<ArgumentException>(() => new Patient("D0001"));
-            new Patient("N0001");
+            Assert.Throws<ArgumentException>(() => new Patient("N0001"));
+            new Patient("P0001");
             Assert.Throws<ArgumentException>(() => new Doctor("N0001"));
             new Doctor("D0001");
             Assert.Throws<ArgumentException>(() => new Nurse("D0001"));
