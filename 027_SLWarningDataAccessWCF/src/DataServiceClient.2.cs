@@ -4,108 +4,108 @@ namespace SLWarning.DataAccessWCF {
     public partial class DataServiceClient : System.ServiceModel.ClientBase<SLWarning.DataAccessWCF.DataService>, SLWarning.DataAccessWCF.DataService {
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> InsertFPThresholdsCompleted {
-            add { AddHandler(ref ap, value); }
-            remove { RemoveHandler(ref ap, value); }
+            add { AddHandler(ref insertFPThresholdsCompleted, value); }
+            remove { RemoveHandler(ref insertFPThresholdsCompleted, value); }
         }
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> UpdateFPThresholdsCompleted {
-            add { AddHandler(ref aq, value); }
-            remove { RemoveHandler(ref aq, value); }
+            add { AddHandler(ref updateFPThresholdsCompleted, value); }
+            remove { RemoveHandler(ref updateFPThresholdsCompleted, value); }
         }
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> DeleteFPThresholdsCompleted {
-            add { AddHandler(ref ar, value); }
-            remove { RemoveHandler(ref ar, value); }
+            add { AddHandler(ref deleteFPThresholdsCompleted, value); }
+            remove { RemoveHandler(ref deleteFPThresholdsCompleted, value); }
         }
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> TestCompleted {
-            add { AddHandler(ref at, value); }
-            remove { RemoveHandler(ref at, value); }
+            add { AddHandler(ref testCompleted, value); }
+            remove { RemoveHandler(ref testCompleted, value); }
         }
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> EpiDisAddCompleted {
-            add { AddHandler(ref au, value); }
-            remove { RemoveHandler(ref au, value); }
+            add { AddHandler(ref epiDisAddCompleted, value); }
+            remove { RemoveHandler(ref epiDisAddCompleted, value); }
         }
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> EpiDisAddsCompleted {
-            add { AddHandler(ref av, value); }
-            remove { RemoveHandler(ref av, value); }
+            add { AddHandler(ref epiDisAddsCompleted, value); }
+            remove { RemoveHandler(ref epiDisAddsCompleted, value); }
         }
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> DeleleSearchContentsCompleted {
-            add { AddHandler(ref aw, value); }
-            remove { RemoveHandler(ref aw, value); }
+            add { AddHandler(ref deleleSearchContentsCompleted, value); }
+            remove { RemoveHandler(ref deleleSearchContentsCompleted, value); }
         }
         
         public event System.EventHandler<SLWarning.DataAccessWCF.GetWarnLevelCompletedEventArgs> GetWarnLevelCompleted {
-            add { AddHandler(ref ax, value); }
-            remove { RemoveHandler(ref ax, value); }
+            add { AddHandler(ref getWarnLevelCompleted, value); }
+            remove { RemoveHandler(ref getWarnLevelCompleted, value); }
         }
         
         public event System.EventHandler<SLWarning.DataAccessWCF.GetWarnResponseCompletedEventArgs> GetWarnResponseCompleted {
-            add { AddHandler(ref ay, value); }
-            remove { RemoveHandler(ref ay, value); }
+            add { AddHandler(ref getWarnResponseCompleted, value); }
+            remove { RemoveHandler(ref getWarnResponseCompleted, value); }
         }
         
         public event System.EventHandler<SLWarning.DataAccessWCF.GetWarnIfExistCompletedEventArgs> GetWarnIfExistCompleted {
-            add { AddHandler(ref az, value); }
-            remove { RemoveHandler(ref az, value); }
+            add { AddHandler(ref getWarnIfExistCompleted, value); }
+            remove { RemoveHandler(ref getWarnIfExistCompleted, value); }
         }
         
         public event System.EventHandler<SLWarning.DataAccessWCF.SeachConfigurationListCompletedEventArgs> SeachConfigurationListCompleted {
-            add { AddHandler(ref ba, value); }
-            remove { RemoveHandler(ref ba, value); }
+            add { AddHandler(ref seachConfigurationListCompleted, value); }
+            remove { RemoveHandler(ref seachConfigurationListCompleted, value); }
         }
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> DeleteSearchConfigurationCompleted {
-            add { AddHandler(ref bb, value); }
-            remove { RemoveHandler(ref bb, value); }
+            add { AddHandler(ref deleteSearchConfigurationCompleted, value); }
+            remove { RemoveHandler(ref deleteSearchConfigurationCompleted, value); }
         }
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ExecSqlCommandCompleted {
-            add { AddHandler(ref bc, value); }
-            remove { RemoveHandler(ref bc, value); }
+            add { AddHandler(ref execSqlCommandCompleted, value); }
+            remove { RemoveHandler(ref execSqlCommandCompleted, value); }
         }
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> AddSearchConfigurationCompleted {
-            add { AddHandler(ref bd, value); }
-            remove { RemoveHandler(ref bd, value); }
+            add { AddHandler(ref addSearchConfigurationCompleted, value); }
+            remove { RemoveHandler(ref addSearchConfigurationCompleted, value); }
         }
         
         public event System.EventHandler<SLWarning.DataAccessWCF.GetSearchConfigByConfigurationIdCompletedEventArgs> GetSearchConfigByConfigurationIdCompleted {
-            add { AddHandler(ref be, value); }
-            remove { RemoveHandler(ref be, value); }
+            add { AddHandler(ref getSearchConfigByConfigurationIdCompleted, value); }
+            remove { RemoveHandler(ref getSearchConfigByConfigurationIdCompleted, value); }
         }
         
         public event System.EventHandler<SLWarning.DataAccessWCF.UpdateSearchConfiguraitonCompletedEventArgs> UpdateSearchConfiguraitonCompleted {
-            add { AddHandler(ref bf, value); }
-            remove { RemoveHandler(ref bf, value); }
+            add { AddHandler(ref updateSearchConfiguraitonCompleted, value); }
+            remove { RemoveHandler(ref updateSearchConfiguraitonCompleted, value); }
         }
         
         public event System.EventHandler<SLWarning.DataAccessWCF.GetConfigurationNewsTypeCompletedEventArgs> GetConfigurationNewsTypeCompleted {
-            add { AddHandler(ref bg, value); }
-            remove { RemoveHandler(ref bg, value); }
+            add { AddHandler(ref getConfigurationNewsTypeCompleted, value); }
+            remove { RemoveHandler(ref getConfigurationNewsTypeCompleted, value); }
         }
         
         public event System.EventHandler<SLWarning.DataAccessWCF.GetConfigurationDateIntervalTypeCompletedEventArgs> GetConfigurationDateIntervalTypeCompleted {
-            add { AddHandler(ref bh, value); }
-            remove { RemoveHandler(ref bh, value); }
+            add { AddHandler(ref getConfigurationDateIntervalTypeCompleted, value); }
+            remove { RemoveHandler(ref getConfigurationDateIntervalTypeCompleted, value); }
         }
         
         public event System.EventHandler<SLWarning.DataAccessWCF.GetConfigurationKeywordLocationTypeCompletedEventArgs> GetConfigurationKeywordLocationTypeCompleted {
-            add { AddHandler(ref bi, value); }
-            remove { RemoveHandler(ref bi, value); }
+            add { AddHandler(ref getConfigurationKeywordLocationTypeCompleted, value); }
+            remove { RemoveHandler(ref getConfigurationKeywordLocationTypeCompleted, value); }
         }
         
         public event System.EventHandler<SLWarning.DataAccessWCF.GetSearchContentByIdCompletedEventArgs> GetSearchContentByIdCompleted {
-            add { AddHandler(ref bj, value); }
-            remove { RemoveHandler(ref bj, value); }
+            add { AddHandler(ref getSearchContentByIdCompleted, value); }
+            remove { RemoveHandler(ref getSearchContentByIdCompleted, value); }
         }
         
         public event System.EventHandler<SLWarning.DataAccessWCF.SearchContentCompletedEventArgs> SearchContentCompleted {
-            add { AddHandler(ref bk, value); }
-            remove { RemoveHandler(ref bk, value); }
+            add { AddHandler(ref searchContentCompleted, value); }
+            remove { RemoveHandler(ref searchContentCompleted, value); }
         }
         
         private static void AddHandler<T>(ref System.EventHandler<T> field, System.EventHandler<T> value) where T : System.EventArgs {

@@ -454,9 +454,9 @@ namespace SLWarning.DataAccessWCF {
             return null;
         }
         private void OnInsertFPThresholdsCompleted(object state) {
-            if ((this.ap != null)) {
+            if ((this.insertFPThresholdsCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ap(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.insertFPThresholdsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         public void InsertFPThresholdsAsync(System.Collections.ObjectModel.ObservableCollection<Y_FieldPointThreshold> FpEntites) {

@@ -9,9 +9,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnUpdateFPThresholdsCompleted(object state) {
-            if ((this.aq != null)) {
+            if ((this.updateFPThresholdsCompleted != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.aq(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.updateFPThresholdsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -53,9 +53,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnDeleteFPThresholdsCompleted(object state) {
-            if ((this.ar != null)) {
+            if ((this.deleteFPThresholdsCompleted != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ar(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.deleteFPThresholdsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -96,9 +96,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnTestCompleted(object state) {
-            if ((this.at != null)) {
+            if ((this.testCompleted != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.at(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.testCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -139,9 +139,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnEpiDisAddCompleted(object state) {
-            if ((this.au != null)) {
+            if ((this.epiDisAddCompleted != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.au(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.epiDisAddCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -183,9 +183,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnEpiDisAddsCompleted(object state) {
-            if ((this.av != null)) {
+            if ((this.epiDisAddsCompleted != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.av(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.epiDisAddsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -227,9 +227,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnDeleleSearchContentsCompleted(object state) {
-            if ((this.aw != null)) {
+            if ((this.deleleSearchContentsCompleted != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.aw(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.deleleSearchContentsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -271,9 +271,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnGetWarnLevelCompleted(object state) {
-            if ((this.ax != null)) {
+            if ((this.getWarnLevelCompleted != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ax(this, new GetWarnLevelCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getWarnLevelCompleted(this, new GetWarnLevelCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -315,9 +315,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnGetWarnResponseCompleted(object state) {
-            if ((this.ay != null)) {
+            if ((this.getWarnResponseCompleted != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ay(this, new GetWarnResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getWarnResponseCompleted(this, new GetWarnResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -362,9 +362,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnGetWarnIfExistCompleted(object state) {
-            if ((this.az != null)) {
+            if ((this.getWarnIfExistCompleted != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.az(this, new GetWarnIfExistCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getWarnIfExistCompleted(this, new GetWarnIfExistCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -408,9 +408,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnSeachConfigurationListCompleted(object state) {
-            if ((this.ba != null)) {
+            if ((this.seachConfigurationListCompleted != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ba(this, new SeachConfigurationListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.seachConfigurationListCompleted(this, new SeachConfigurationListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -451,9 +451,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnDeleteSearchConfigurationCompleted(object state) {
-            if ((this.bb != null)) {
+            if ((this.deleteSearchConfigurationCompleted != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bb(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.deleteSearchConfigurationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

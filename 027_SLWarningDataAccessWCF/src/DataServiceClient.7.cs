@@ -44,9 +44,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnExecSqlCommandCompleted(object state) {
-            if ((this.bc != null)) {
+            if ((this.execSqlCommandCompleted != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bc(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.execSqlCommandCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -95,9 +95,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnAddSearchConfigurationCompleted(object state) {
-            if ((this.bd != null)) {
+            if ((this.addSearchConfigurationCompleted != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bd(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.addSearchConfigurationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -141,9 +141,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnGetSearchConfigByConfigurationIdCompleted(object state) {
-            if ((this.be != null)) {
+            if ((this.getSearchConfigByConfigurationIdCompleted != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.be(this, new GetSearchConfigByConfigurationIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getSearchConfigByConfigurationIdCompleted(this, new GetSearchConfigByConfigurationIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -193,9 +193,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnUpdateSearchConfiguraitonCompleted(object state) {
-            if ((this.bf != null)) {
+            if ((this.updateSearchConfiguraitonCompleted != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bf(this, new UpdateSearchConfiguraitonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateSearchConfiguraitonCompleted(this, new UpdateSearchConfiguraitonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -244,9 +244,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnGetConfigurationNewsTypeCompleted(object state) {
-            if ((this.bg != null)) {
+            if ((this.getConfigurationNewsTypeCompleted != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bg(this, new GetConfigurationNewsTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getConfigurationNewsTypeCompleted(this, new GetConfigurationNewsTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -294,9 +294,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnGetConfigurationDateIntervalTypeCompleted(object state) {
-            if ((this.bh != null)) {
+            if ((this.getConfigurationDateIntervalTypeCompleted != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bh(this, new GetConfigurationDateIntervalTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getConfigurationDateIntervalTypeCompleted(this, new GetConfigurationDateIntervalTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -344,9 +344,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnGetConfigurationKeywordLocationTypeCompleted(object state) {
-            if ((this.bi != null)) {
+            if ((this.getConfigurationKeywordLocationTypeCompleted != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bi(this, new GetConfigurationKeywordLocationTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getConfigurationKeywordLocationTypeCompleted(this, new GetConfigurationKeywordLocationTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -395,9 +395,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnGetSearchContentByIdCompleted(object state) {
-            if ((this.bj != null)) {
+            if ((this.getSearchContentByIdCompleted != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bj(this, new GetSearchContentByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getSearchContentByIdCompleted(this, new GetSearchContentByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -446,9 +446,9 @@ namespace SLWarning.DataAccessWCF {
         }
         
         private void OnSearchContentCompleted(object state) {
-            if ((this.bk != null)) {
+            if ((this.searchContentCompleted != null)) {
                 System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bk(this, new SearchContentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.searchContentCompleted(this, new SearchContentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

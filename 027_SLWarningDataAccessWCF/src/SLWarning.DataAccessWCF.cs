@@ -9,47 +9,47 @@ namespace SLWarning.DataAccessWCF {
     
     public partial class DataServiceClient {
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ap;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> insertFPThresholdsCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> aq;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updateFPThresholdsCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ar;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> deleteFPThresholdsCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> at;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> testCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> au;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> epiDisAddCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> av;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> epiDisAddsCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> aw;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> deleleSearchContentsCompleted;
         
-        private System.EventHandler<SLWarning.DataAccessWCF.GetWarnLevelCompletedEventArgs> ax;
+        private System.EventHandler<SLWarning.DataAccessWCF.GetWarnLevelCompletedEventArgs> getWarnLevelCompleted;
         
-        private System.EventHandler<SLWarning.DataAccessWCF.GetWarnResponseCompletedEventArgs> ay;
+        private System.EventHandler<SLWarning.DataAccessWCF.GetWarnResponseCompletedEventArgs> getWarnResponseCompleted;
         
-        private System.EventHandler<SLWarning.DataAccessWCF.GetWarnIfExistCompletedEventArgs> az;
+        private System.EventHandler<SLWarning.DataAccessWCF.GetWarnIfExistCompletedEventArgs> getWarnIfExistCompleted;
         
-        private System.EventHandler<SLWarning.DataAccessWCF.SeachConfigurationListCompletedEventArgs> ba;
+        private System.EventHandler<SLWarning.DataAccessWCF.SeachConfigurationListCompletedEventArgs> seachConfigurationListCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> bb;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> deleteSearchConfigurationCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> bc;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> execSqlCommandCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> bd;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> addSearchConfigurationCompleted;
         
-        private System.EventHandler<SLWarning.DataAccessWCF.GetSearchConfigByConfigurationIdCompletedEventArgs> be;
+        private System.EventHandler<SLWarning.DataAccessWCF.GetSearchConfigByConfigurationIdCompletedEventArgs> getSearchConfigByConfigurationIdCompleted;
         
-        private System.EventHandler<SLWarning.DataAccessWCF.UpdateSearchConfiguraitonCompletedEventArgs> bf;
+        private System.EventHandler<SLWarning.DataAccessWCF.UpdateSearchConfiguraitonCompletedEventArgs> updateSearchConfiguraitonCompleted;
         
-        private System.EventHandler<SLWarning.DataAccessWCF.GetConfigurationNewsTypeCompletedEventArgs> bg;
+        private System.EventHandler<SLWarning.DataAccessWCF.GetConfigurationNewsTypeCompletedEventArgs> getConfigurationNewsTypeCompleted;
         
-        private System.EventHandler<SLWarning.DataAccessWCF.GetConfigurationDateIntervalTypeCompletedEventArgs> bh;
+        private System.EventHandler<SLWarning.DataAccessWCF.GetConfigurationDateIntervalTypeCompletedEventArgs> getConfigurationDateIntervalTypeCompleted;
         
-        private System.EventHandler<SLWarning.DataAccessWCF.GetConfigurationKeywordLocationTypeCompletedEventArgs> bi;
+        private System.EventHandler<SLWarning.DataAccessWCF.GetConfigurationKeywordLocationTypeCompletedEventArgs> getConfigurationKeywordLocationTypeCompleted;
         
-        private System.EventHandler<SLWarning.DataAccessWCF.GetSearchContentByIdCompletedEventArgs> bj;
+        private System.EventHandler<SLWarning.DataAccessWCF.GetSearchContentByIdCompletedEventArgs> getSearchContentByIdCompleted;
         
-        private System.EventHandler<SLWarning.DataAccessWCF.SearchContentCompletedEventArgs> bk;
+        private System.EventHandler<SLWarning.DataAccessWCF.SearchContentCompletedEventArgs> searchContentCompleted;
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
