@@ -1,4 +1,4 @@
-// Stand-in for the WCF Data Service behind 059's DemoEntities (SilverlightDemo.MyDataServiceReference): the model
+// Stand-in for the WCF Data Service behind DemoEntities (SilverlightDemo.MyDataServiceReference): the model
 // DemoModel with its one entity set SchoolInfo, its rows kept in memory, on http://127.0.0.1:PORT/DemoDataService.svc/
 // (DemoDataService.Start). The real service is not here. A small AtomPub (OData v1/v2) responder on HttpListener,
 // answering only what DemoEntities sends: GET SchoolInfo (the feed), GET SchoolInfo(key) (one entry), POST SchoolInfo

@@ -8,7 +8,7 @@ namespace BackEnd.Tests.Garnelor {
     public class CommonServiceClientTests {
 
         [Fact]
-        public void CommonServiceOf024GetsTheProductVersion() {
+        public void CommonServiceOfGarnelorCommonGetsTheProductVersion() {
             using (var standIn = ServiceStandIn.Start(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.ICommonService))) {
                 var client = new Microsoft.SqlServer.InternalTools.Garnelor.Common.CommonService.CommonServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
                 Assert.Equal("10.50.1600", client.GetCommProductVersion("10.50.1600"));
@@ -16,7 +16,7 @@ namespace BackEnd.Tests.Garnelor {
         }
 
         [Fact]
-        public void CommonServiceOf071GetsTheProductVersion() {
+        public void CommonServiceOfGarnelorClientGetsTheProductVersion() {
             using (var standIn = ServiceStandIn.Start(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ICommonService))) {
                 var client = new Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.CommonServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
                 Assert.Equal("11.0.2100", client.GetCommProductVersion("11.0.2100"));
@@ -24,7 +24,7 @@ namespace BackEnd.Tests.Garnelor {
         }
 
         [Fact]
-        public void CommonServiceOf071GetsTheStateWithItsDescription() {
+        public void CommonServiceOfGarnelorClientGetsTheStateWithItsDescription() {
             using (var standIn = ServiceStandIn.Start(typeof(Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.ICommonService))) {
                 var client = new Microsoft.SqlServer.InternalTools.Garnelor.Client.Services.CommonServiceClient(standIn.Binding, new EndpointAddress(standIn.Address));
                 string description;
@@ -50,19 +50,19 @@ namespace BackEnd.Tests.Garnelor {
         }
 
         [Fact]
-        public void CodActionOf004CreatesTheBuildScheduleOfTheRelease() {
+        public void CodActionOfAurelUtilCreatesTheBuildScheduleOfTheRelease() {
             CreateBuildSchedule<Microsoft.SqlServer.InternalTools.Garnelor.Server.AurelUtil.CodActionSR.ICODAction>(
                 (channel, releaseId) => channel.CreateBuildSchedule(releaseId, null, null));
         }
 
         [Fact]
-        public void CodActionOf021CreatesTheBuildScheduleOfTheRelease() {
+        public void CodActionOfGarnelorCommonCreatesTheBuildScheduleOfTheRelease() {
             CreateBuildSchedule<Microsoft.SqlServer.InternalTools.Garnelor.Common.CODAction.ICODAction>(
                 (channel, releaseId) => channel.CreateBuildSchedule(releaseId, null, null));
         }
 
         [Fact]
-        public void CodActionOf022CreatesTheBuildScheduleOfTheRelease() {
+        public void CodActionOfGarnelorClientCreatesTheBuildScheduleOfTheRelease() {
             CreateBuildSchedule<Microsoft.SqlServer.InternalTools.Garnelor.Client.CodActions.ICODAction>(
                 (channel, releaseId) => channel.CreateBuildSchedule(releaseId, null, null));
         }

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace BackEnd.Tests.Garnelor {
 
-    // The data-access client of 026.
+    // The data-access client (DataAccessServiceSR).
     public class DataAccessClientTests {
 
         [Fact]

@@ -5,8 +5,8 @@ using static BackEnd.Tests.Garnelor.StandInCall;
 
 namespace BackEnd.Tests.Garnelor {
 
-    // The general-process client (031), the fourteen hotfix workflow clients (032-045) and the
-    // hotfix workflow managing client (046). Each sends its message through the service stand-in.
+    // The general-process client, the fourteen hotfix workflow clients and the hotfix workflow
+    // managing client. Each sends its message through the service stand-in.
     public class HotfixWorkflowClientTests {
 
         [Fact]

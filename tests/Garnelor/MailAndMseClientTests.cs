@@ -6,7 +6,7 @@ using Xunit;
 
 namespace BackEnd.Tests.Garnelor {
 
-    // The SR (MSE) client of 058 and the send-mail client of 067.
+    // The SR (MSE) client and the send-mail client (SendMailServiceReference).
     public class MailAndMseClientTests {
 
         [Fact]

@@ -5,8 +5,8 @@ using Xunit;
 
 namespace BackEnd.Tests.Garnelor {
 
-    // The two IMonitoringService contracts (056, 057; no client class, so through ChannelFactory)
-    // and the two VSTSServiceClients (080, 081).
+    // The two IMonitoringService contracts (MonitoringServiceSR, MonitorServiceSR; no client class, so
+    // through ChannelFactory) and the two VSTSServiceClients (VSTSService, HotfixUpdater.VstsServiceSR).
     public class MonitoringAndVstsTests {
 
         [Fact]
