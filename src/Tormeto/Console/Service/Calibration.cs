@@ -172,7 +172,7 @@ namespace Tormeto.Console.Service
 			// parameterMinExcitationVoltage
 			// 
 			this.parameterMinExcitationVoltage.CanChangeUnits = true;
-			this.parameterMinExcitationVoltage.Caption = "Max Excitation*";
+			this.parameterMinExcitationVoltage.Caption = "Min Excitation*";
 			this.parameterMinExcitationVoltage.Dock = System.Windows.Forms.DockStyle.Top;
 			this.parameterMinExcitationVoltage.Indentation = 0;
 			this.parameterMinExcitationVoltage.InputContraction = 0;
