@@ -1,5 +1,7 @@
 using System;
+using System.Net;
 using System.ServiceModel;
+using System.Text;
 using BackEnd.Stubs;
 using Xunit;
 using static BackEnd.Tests.Completion;
@@ -102,6 +104,34 @@ namespace BackEnd.Tests.Silverlight {
                     () => client.UserLogoutAsync(7, "r1"));
                 Assert.Equal("r1", e.Result.RandomCk);
                 Assert.Equal(new object[] { 7, "r1" }, standIn.LastRequest);
+            }
+        }
+
+        [Fact]
+        public void AdminService2ClientReadsTheLoginGuideInTheServicesOrder() {
+            // The service writes each name/value pair in its contract order: Value, displayName, key.
+            const string reply = "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>"
+                + "<UserLoginResponse xmlns=\"http://tempuri.org/\"><UserLoginResult><rookieGuide xmlns=\"\">"
+                + "<Value xmlns:xs=\"http://www.w3.org/2001/XMLSchema\" xmlns:i=\"http://www.w3.org/2001/XMLSchema-instance\" i:type=\"xs:string\">1</Value>"
+                + "<displayName>Orders</displayName><key>orders</key></rookieGuide></UserLoginResult></UserLoginResponse></s:Body></s:Envelope>";
+            var address = "http://127.0.0.1:" + ServiceStandIn.FreePort() + "/AdminService2/";
+            using (var listener = new HttpListener()) {
+                listener.Prefixes.Add(address);
+                listener.Start();
+                listener.BeginGetContext(r => {
+                    var context = listener.EndGetContext(r);
+                    var body = Encoding.UTF8.GetBytes(reply);
+                    context.Response.ContentType = "text/xml; charset=utf-8";
+                    context.Response.OutputStream.Write(body, 0, body.Length);
+                    context.Response.Close();
+                }, null);
+                var client = new SYRARIA.Manager.AdminService2Reference.AdminService2Client(new BasicHttpBinding(), new EndpointAddress(address));
+                var e = Complete<SYRARIA.Manager.AdminService2Reference.UserLoginCompletedEventArgs>(h => client.UserLoginCompleted += h,
+                    () => client.UserLoginAsync("ada", new byte[] { 1 }, "r1"));
+                var guide = Assert.Single(e.Result.rookieGuide);
+                Assert.Equal("1", guide.Value);
+                Assert.Equal("Orders", guide.displayName);
+                Assert.Equal("orders", guide.key);
             }
         }
 

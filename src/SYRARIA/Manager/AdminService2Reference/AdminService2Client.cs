@@ -356,7 +356,7 @@ namespace SYRARIA.Manager.AdminService2Reference {
         private string displayNameField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
         public string key {
             get {
                 return this.keyField;
@@ -380,7 +380,7 @@ namespace SYRARIA.Manager.AdminService2Reference {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
         public string displayName {
             get {
                 return this.displayNameField;
